@@ -1,0 +1,37 @@
+using Rendara.XamarinAdapter;
+using EntradaUva.Models;
+using System.Threading.Tasks;
+
+namespace EntradaUva.Adapter
+{
+    /// <summary>
+    /// Geographic indication adapter. It adds nothing to the base mapping.
+    /// </summary>
+    public class AdapterTipoIndicacionGeografica : BaseAdapter<TipoIndicacionGeografica>
+    {
+
+        /// <summary>
+        /// Rellena el objeto a nubbix
+        /// </summary>
+        /// <param name="source">Origen de los datos</param>
+        /// <param name="target">Destino de los datos</param>
+        /// <returns></returns>
+        public override async Task FillEntidadToNubbix(TipoIndicacionGeografica source, TipoIndicacionGeografica target)
+        {
+            // No extra fields are needed for the server.
+            await base.FillEntidadToNubbix(source, target);
+        }
+
+        /// <summary>
+        /// Rellena el objeto a la bbdd
+        /// </summary>
+        /// <param name="source">Origen de los datos</param>
+        /// <param name="target">Destino de los datos</param>
+        /// <returns></returns>
+        public override async Task FillEntidadToBBDD(TipoIndicacionGeografica source, TipoIndicacionGeografica target)
+        {
+            // No extra fields are needed for the local database.
+            await base.FillEntidadToBBDD(source, target);
+        }
+    }
+}

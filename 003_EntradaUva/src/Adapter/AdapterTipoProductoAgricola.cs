@@ -1,0 +1,37 @@
+using Rendara.XamarinAdapter;
+using EntradaUva.Models;
+using System.Threading.Tasks;
+
+namespace EntradaUva.Adapter
+{
+    /// <summary>
+    /// Agricultural product type adapter. It adds nothing to the base mapping.
+    /// </summary>
+    public class AdapterTipoProductoAgricola : BaseAdapter<TipoProductoAgricola>
+    {
+
+        /// <summary>
+        /// Rellena el objeto a nubbix
+        /// </summary>
+        /// <param name="source">Origen de los datos</param>
+        /// <param name="target">Destino de los datos</param>
+        /// <returns></returns>
+        public override async Task FillEntidadToNubbix(TipoProductoAgricola source, TipoProductoAgricola target)
+        {
+            // No extra fields are needed for the server.
+            await base.FillEntidadToNubbix(source, target);
+        }
+
+        /// <summary>
+        /// Rellena el objeto a la bbdd
+        /// </summary>
+        /// <param name="source">Origen de los datos</param>
+        /// <param name="target">Destino de los datos</param>
+        /// <returns></returns>
+        public override async Task FillEntidadToBBDD(TipoProductoAgricola source, TipoProductoAgricola target)
+        {
+            // No extra fields are needed for the local database.
+            await base.FillEntidadToBBDD(source, target);
+        }
+    }
+}

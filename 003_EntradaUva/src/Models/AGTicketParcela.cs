@@ -1,0 +1,60 @@
+using Rendara.StandardEntities.Clientes;
+using Rendara.StandardEntities.Operaciones;
+using Rendara.XamarinSqliteBase.Model;
+using SQLiteNetExtensions.Attributes;
+
+namespace EntradaUva.Models
+{
+    /// <summary>
+    /// Join row linking a ticket to one plot. Both keys are non-nullable ints.
+    /// </summary>
+    public class AGTicketParcela : BaseItemNubbix
+    {
+        public int IdAGParcela
+        {
+            get
+            {
+                return _idAGParcela;
+            }
+            set
+            {
+                _idAGParcela = value;
+                OnPropertyChanged("IdAGParcela");
+            }
+        }
+        int _idAGParcela;
+
+        public int IdAGTicket
+        {
+            get
+            {
+                return _idAGTicket;
+            }
+            set
+            {
+                _idAGTicket = value;
+                OnPropertyChanged("IdAGTicket");
+            }
+        }
+        int _idAGTicket;
+
+        AGParcela _parcela;
+        /// <summary>
+        /// Parcela is marked OneToOne, yet IdAGParcela has no ForeignKey attribute, so loading the
+        /// plot depends on SQLiteNetExtensions working out the key by itself.
+        /// </summary>
+        [OneToOne]
+        public AGParcela Parcela
+        {
+            get
+            {
+                return _parcela;
+            }
+            set
+            {
+                _parcela = value;
+                OnPropertyChanged("Parcela");
+            }
+        }
+    }
+}

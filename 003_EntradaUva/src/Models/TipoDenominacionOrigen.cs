@@ -1,0 +1,33 @@
+using Rendara.XamarinSqliteBase.Model;
+
+namespace EntradaUva.Models
+{
+    /// <summary>
+    /// Reference entry for a designation of origin. ProductoServicio links to it through
+    /// IdTipoDenominacionOrigen.
+    /// </summary>
+    public class TipoDenominacionOrigen : BaseItemQuatera
+    {
+        string _codigo;
+        public string Codigo
+        {
+            get => _codigo;
+            set
+            {
+                _codigo = value;
+                OnPropertyChanged();
+            }
+        }
+
+        string _nombre;
+        public string Nombre
+        {
+            get => _nombre;
+            set
+            {
+                _nombre = value;
+                OnPropertyChanged();
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Rendara.Sincronizador;
+
+using EntradaUva.Models;
+using EntradaUva.Services.ApiRest;
+using EntradaUva.Services.WebService;
+
+namespace EntradaUva.Services.Sincronizador
+{
+	/// <summary>
+	/// Downloads warehouses, using the service URL below as the source for the items.
+	/// </summary>
+	public class SincronizadorAlmacen : SincronizadorBase<Almacen, Almacen>
+	{
+		protected override string GetItemsGetterUri()
+		{
+			return UrlServicio.GetUrlServicio(TipoUrlServicio.GetAlmacenes);
+		}
+	}
+}

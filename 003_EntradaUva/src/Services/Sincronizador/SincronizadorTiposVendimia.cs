@@ -1,0 +1,24 @@
+using EntradaUva.Models;
+using EntradaUva.Resources;
+using EntradaUva.Services.ApiRest;
+using Rendara.Sincronizador;
+using Rendara.XamarinServiciosWebBase;
+using Rendara.XamarinSqliteBase.Model;
+using EntradaUva.Services.WebService;
+using Rendara.XamarinViewModelsBase;
+using EntradaUva.Adapter;
+
+namespace EntradaUva.Services.Sincronizador
+{
+   /// <summary>
+   /// Syncs harvest types; only the catalogue address is set here, the rest of the sync comes from
+   /// the base class.
+   /// </summary>
+   public class SincronizadorTiposVendimia : SincronizadorBase<AGTipoVendimia, AGTipoVendimia>
+   {
+      protected override string GetItemsGetterUri()
+      {
+         return UrlServicio.GetUrlServicio(TipoUrlServicio.GetTiposVendimia);
+      }
+   }
+}

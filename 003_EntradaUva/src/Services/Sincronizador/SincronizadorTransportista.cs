@@ -1,0 +1,25 @@
+using EntradaUva.Models;
+using EntradaUva.Resources;
+using EntradaUva.Services.ApiRest;
+using Rendara.Sincronizador;
+using Rendara.XamarinServiciosWebBase;
+using Rendara.XamarinSqliteBase.Model;
+using EntradaUva.Services.WebService;
+using Rendara.XamarinViewModelsBase;
+using EntradaUva.Adapter;
+using QueError = Rendara.XamarinViewModels.Resources.XamarinViewModelsResource;
+
+namespace EntradaUva.Services.Sincronizador
+{
+   /// <summary>
+   /// Syncs carriers; only the catalogue address is set here, the rest of the sync comes from the
+   /// base class.
+   /// </summary>
+   public class SincronizadorTransportista : SincronizadorBase<Transportista, Transportista>
+   {
+      protected override string GetItemsGetterUri()
+      {
+         return UrlServicio.GetUrlServicio(TipoUrlServicio.GetTransportistas);
+      }
+   }
+}

@@ -1,0 +1,25 @@
+using Rendara.StandardEntities.Nomina;
+using Rendara.XamarinViewModels;
+using EntradaUva.ViewModel;
+using Rendara.XamarinViews;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Xamarin.Essentials;
+using Rendara.ControlsNuGet.Base.ViewModel;
+
+namespace EntradaUva.Views.Peso
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class PesoBaseView : ViewBase
+    {
+        /// <summary>
+        /// Page for weighing grape deliveries; the bindings in the XAML expect a view model
+        /// supplying Peso, SerieTurnoUva and the toolbar commands.
+        /// </summary>
+        public PesoBaseView()
+        {
+            // Must run first so the named XAML controls and bindings exist before use.
+            InitializeComponent();
+        }
+    }
+}
