@@ -1,0 +1,8 @@
+namespace Rendara.CalculoValoracionesBase
+{
+    public interface IParametroValoracion
+    {
+        int IdAGTipoAnalitica { get; }
+        decimal Valor { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Rendara.CalculoValoracionesBase
+{
+    public interface IValoracionMaximo
+    {
+        int IdAGTipoAnalitica { get; }
+        decimal Minimo { get; }
+        decimal Maximo { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Rendara.CalculoValoracionesBase
+{
+    public enum TiposValoracionExclusion
+    {
+        IgualA,
+        MayorIgualA,
+        MenorIgualA
+    }
+}
