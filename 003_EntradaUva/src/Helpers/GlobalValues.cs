@@ -34,6 +34,11 @@ namespace EntradaUva.Helpers
         /// Default paper size for printing until one is chosen.
         /// </summary>
         public static ETamanoPapel TAMANO_PAPEL_IMPRESION { get; set; } = ETamanoPapel.T110;
+
+        public static class PapelImpresion
+        {
+            public const ETamanoPapel Papel58 = ETamanoPapel.T110;
+        }
          
         public static TokenUsuario Tokenusuario { get; set; }
         public static string Token { get; set; }

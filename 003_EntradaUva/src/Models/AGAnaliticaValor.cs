@@ -1,5 +1,3 @@
-using Rendara.StandardEntities.Productos;
-using Rendara.StandardEntities.Clientes;
 using Rendara.XamarinSqliteBase;
 using Rendara.XamarinSqliteBase.Model;
 using SQLiteNetExtensions.Attributes;

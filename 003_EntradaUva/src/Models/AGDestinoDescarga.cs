@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Rendara.StandardEntities.Clientes;
 using Rendara.XamarinSqliteBase;
 using Rendara.XamarinSqliteBase.Model;
 using SQLiteNetExtensions.Attributes;

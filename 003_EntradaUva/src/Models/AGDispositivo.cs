@@ -9,8 +9,6 @@ using System.Net.Http;
 using Xamarin.Forms;
 using Rendara.XamarinLogBase;
 using System.Net.Http.Headers;
-using Rendara.XamarinViewModelsExtendido.ListVMs;
-using Plugin.Multilingual;
 
 namespace EntradaUva.Models
 {

@@ -1,13 +1,9 @@
 using System.Collections.ObjectModel;
 using Newtonsoft.Json;
 using Rendara.XamarinSqliteBase.Model;
-using Rendara.StandardEntities.Clientes;
-using Rendara.StandardEntities.Productos;
-using Rendara.StandardEntities.Inventario;
 using Rendara.XamarinSqliteBase;
 using SQLiteNetExtensions.Attributes;
 using Xamarin.Forms;
-using Rendara.StandardEntities.Operaciones;
 
 namespace EntradaUva.Models
 {

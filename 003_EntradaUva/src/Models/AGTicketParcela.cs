@@ -1,5 +1,3 @@
-using Rendara.StandardEntities.Clientes;
-using Rendara.StandardEntities.Operaciones;
 using Rendara.XamarinSqliteBase.Model;
 using SQLiteNetExtensions.Attributes;
 

@@ -1,4 +1,3 @@
-using Rendara.StandardEntities.Clientes;
 using Rendara.XamarinSqliteBase;
 using Rendara.XamarinSqliteBase.Model;
 using Newtonsoft.Json;

@@ -1,5 +1,4 @@
 using Rendara.CalculoValoracionesBase;
-using Rendara.StandardEntities.Productos;
 using Rendara.XamarinSqliteBase.Model;
 using SQLiteNetExtensions.Attributes;
 

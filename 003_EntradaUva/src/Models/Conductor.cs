@@ -1,4 +1,3 @@
-using Rendara.StandardEntities.Clientes;
 using Rendara.XamarinSqliteBase.Model;
 using SQLiteNetExtensions.Attributes;
 

@@ -1,6 +1,5 @@
 using EntradaUva.Models;
 using EntradaUva.Models.Enumerados;
-using Rendara.XamarinSqliteBase.AttributesExtensions;
 using Rendara.XamarinSqliteBase.Model;
 using Newtonsoft.Json;
 using SQLiteNetExtensions.Attributes;
@@ -211,7 +210,7 @@ namespace EntradaUva.Models
         /// </summary>
         int _idQuateraProductoAgricola;
 
-        public int IdQuateraProductoAgricola
+        public int IdNubbixProductoAgricola
         {
             get => _idQuateraProductoAgricola;
             set

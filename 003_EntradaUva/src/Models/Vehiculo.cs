@@ -1,5 +1,4 @@
 using EntradaUva.Models.Enumerados;
-using Rendara.XamarinSqliteBase.AttributesExtensions;
 using Rendara.XamarinSqliteBase.Model;
 using Newtonsoft.Json;
 using SQLiteNetExtensions.Attributes;

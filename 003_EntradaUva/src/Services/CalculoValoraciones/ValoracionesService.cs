@@ -20,7 +20,7 @@ namespace EntradaUva.Services.CalculoValoraciones
 
         public ValoracionesService()
         {
-            _sqliteService = Locator.Instance.Resolve<ISqliteService>();
+            _sqliteService = Rendara.XamarinViewModelsBase.Locator.Instance.Resolve<ISqliteService>();
         }
 
         public async Task<ICalculoValoracionesResponse> GetValoracion(int idProducto, IEnumerable<AGAnaliticaValor> analiticaValores)

@@ -32,7 +32,7 @@ namespace EntradaUva.Services.Impresion
         {
             try
             {
-                List<OpcionesUsuario> lstOpciones= await Locator.Instance.Resolve<ISqliteService>().GetItemsAsync<OpcionesUsuario>();
+                List<OpcionesUsuario> lstOpciones= await Rendara.XamarinViewModelsBase.Locator.Instance.Resolve<ISqliteService>().GetItemsAsync<OpcionesUsuario>();
                 // Only the first stored options row counts. With no rows, the options are null and
                 // the mode falls back to 0.
                 OpcionesUsuario opcionesUsuario = lstOpciones?.FirstOrDefault();
@@ -60,7 +60,7 @@ namespace EntradaUva.Services.Impresion
             if (!_mapDictionary.ContainsKey(tipo))
                 return null;
 
-            return Locator.Instance.Resolve(_mapDictionary[tipo]) as IImpresionService;
+            return Rendara.XamarinViewModelsBase.Locator.Instance.Resolve(_mapDictionary[tipo]) as IImpresionService;
         }
     }
 }

@@ -1,5 +1,4 @@
 using Rendara.Sincronizador;
-using Rendara.XamarinNavigationServiceBase;
 using Rendara.XamarinSqliteBase.Model;
 using Rendara.XamarinViewModelsBase;
 using EntradaUva.Adapter;
@@ -8,7 +7,6 @@ using EntradaUva.Models;
 using EntradaUva.Models.Enumerados;
 using EntradaUva.Services.ApiRest;
 using EntradaUva.Services.WebService;
-using EntradaUva.ViewModels;
 using MoreLinq;
 using Newtonsoft.Json;
 using SQLite;
@@ -69,7 +67,7 @@ namespace EntradaUva.Services.Sincronizador
         public override async Task<bool> SincronizaItemsAsync(bool cargaInicial = false)
         {
             _cargaInicial = cargaInicial;
-            _webService = Locator.Instance.Resolve<IWebService>();
+            _webService = Rendara.XamarinViewModelsBase.Locator.Instance.Resolve<IWebService>();
             return await base.SincronizaItemsAsync(cargaInicial);
         }
 

@@ -23,7 +23,7 @@ namespace EntradaUva.Services.Sincronizador
         private readonly ISqliteService _sqliteService;
         public SincronizadorManager()
         {
-            _sqliteService = Locator.Instance.Resolve<ISqliteService>();
+            _sqliteService = Rendara.XamarinViewModelsBase.Locator.Instance.Resolve<ISqliteService>();
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace EntradaUva.Services.Sincronizador
                 // a rebuilt database.
                 await DeleteBBDD();
 
-                var sqliteDatabaseCreator = Locator.Instance.Resolve<ISqliteDatabaseCreatorService>();
+                var sqliteDatabaseCreator = Rendara.XamarinViewModelsBase.Locator.Instance.Resolve<ISqliteDatabaseCreatorService>();
                 await sqliteDatabaseCreator.CreateDatabaseAsync();
 
                 if (configuracion != null)

@@ -18,8 +18,8 @@ namespace EntradaUva.Services.Sincronizador
         {
             try
             {
-                ISqliteService sqliteService = Locator.Instance.Resolve<ISqliteService>();
-                IWebService webService = Locator.Instance.Resolve<EntradaUva.Services.WebService.IWebService>();
+                ISqliteService sqliteService = Rendara.XamarinViewModelsBase.Locator.Instance.Resolve<ISqliteService>();
+                IWebService webService = Rendara.XamarinViewModelsBase.Locator.Instance.Resolve<EntradaUva.Services.WebService.IWebService>();
                 List<SuscripcionPlantilla> sPlantillas = await sqliteService.GetItemsWithChildrenAsync<SuscripcionPlantilla>();
                 SuscripcionPlantilla plantilla = sPlantillas?.FirstOrDefault();
 

@@ -59,7 +59,7 @@ namespace EntradaUva.Services.Sincronizador
         {
             _cargaInicial = cargaInicial;
 
-            _webService = Locator.Instance.Resolve<IWebService>();
+            _webService = Rendara.XamarinViewModelsBase.Locator.Instance.Resolve<IWebService>();
 
             return await base.SincronizaItemsAsync(cargaInicial);
         }

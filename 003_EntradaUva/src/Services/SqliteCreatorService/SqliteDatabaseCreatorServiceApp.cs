@@ -24,7 +24,7 @@ namespace EntradaUva.Services.SqliteCreatorService
 				{
 					await this.SqlCon.CreateTableAsync<Configuracion>().ConfigureAwait(false);
 					await this.SqlCon.CreateTableAsync<Credenciales>().ConfigureAwait(false);				
-					await this.SqlCon.CreateTableAsync<Log>().ConfigureAwait(false);				
+					await this.SqlCon.CreateTableAsync<Models.Log>().ConfigureAwait(false);				
 					await this.SqlCon.CreateTableAsync<Almacen>().ConfigureAwait(false);				
 					await this.SqlCon.CreateTableAsync<CompraSerie>().ConfigureAwait(false);				
 					await this.SqlCon.CreateTableAsync<DispositivoLocal>().ConfigureAwait(false);				

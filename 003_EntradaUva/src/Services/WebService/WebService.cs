@@ -107,10 +107,17 @@ namespace EntradaUva.Services.WebService
 		}
 
 		/// <summary>
-		/// An unrecognised environment falls back to the production server.
+		/// An unrecognised environment falls back to the production server. The setting
+		/// ENTRADAUVA_API_URL, when present, names the server for every environment.
 		/// </summary>
 		private static void GetUrlServer()
 		{
+			var apiUrl = Environment.GetEnvironmentVariable("ENTRADAUVA_API_URL");
+			if (!string.IsNullOrEmpty(apiUrl))
+			{
+				ApiUri = apiUrl;
+				return;
+			}
 			switch (GlobalValues.EntornoSuscripcion)
 			{
 				case EntornosEnum.Produccion:

@@ -88,7 +88,7 @@ namespace Com.Telrador.Request.Android
 			}
 		}
 
-		public static UPlusVAN Instance {
+		public static unsafe UPlusVAN Instance {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.telrador.request.android']/class[@name='UPlusVAN']/method[@name='getInstance' and count(parameter)=0]"
 			[Register ("getInstance", "()Lcom/telrador/request/android/UPlusVAN;", "")]
 			get {
@@ -343,7 +343,7 @@ namespace Com.Telrador.Request.Android
 		/// The timeout is read as a 64-bit value ("()J"). SetTimeOut takes a 32-bit int in
 		/// milliseconds, so values from this getter may not fit back into SetTimeOut.
 		/// </summary>
-		public virtual long TimeOut {
+		public virtual unsafe long TimeOut {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.telrador.request.android']/class[@name='UPlusVAN']/method[@name='getTimeOut' and count(parameter)=0]"
 			[Register ("getTimeOut", "()J", "GetGetTimeOutHandler")]
 			get {
@@ -354,7 +354,7 @@ namespace Com.Telrador.Request.Android
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.telrador.request.android']/class[@name='UPlusVAN']/method[@name='releaseInstance' and count(parameter)=0]"
 		[Register ("releaseInstance", "()V", "GetReleaseInstanceHandler")]
-		public virtual void ReleaseInstance ()
+		public virtual unsafe void ReleaseInstance ()
 		{
 			const string __id = "releaseInstance.()V";
 			// This call only forwards to Java. The managed wrapper stays usable as an object, and
@@ -408,7 +408,7 @@ namespace Com.Telrador.Request.Android
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.telrador.request.android']/class[@name='UPlusVAN']/method[@name='stopWatching' and count(parameter)=0]"
 		[Register ("stopWatching", "()V", "GetStopWatchingHandler")]
-		public virtual void StopWatching ()
+		public virtual unsafe void StopWatching ()
 		{
 			const string __id = "stopWatching.()V";
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);

@@ -42,8 +42,8 @@ namespace EntradaUva.Services.Impresion.ImpresionRazor
 
         public ImpresionRazor()
         {
-            _sqliteService = Locator.Instance.Resolve<ISqliteService>();
-            _qrService = Locator.Instance.Resolve<IQrService>();
+            _sqliteService = Rendara.XamarinViewModelsBase.Locator.Instance.Resolve<ISqliteService>();
+            _qrService = Rendara.XamarinViewModelsBase.Locator.Instance.Resolve<IQrService>();
             _printService = DependencyService.Get<IPrintService>();
         }
 

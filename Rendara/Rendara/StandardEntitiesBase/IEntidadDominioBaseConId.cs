@@ -1,0 +1,7 @@
+namespace Rendara.StandardEntitiesBase
+{
+    public interface IEntidadDominioBaseConId
+    {
+        int Id { get; }
+    }
+}

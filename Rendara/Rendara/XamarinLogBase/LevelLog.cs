@@ -1,0 +1,8 @@
+namespace Rendara.XamarinLogBase
+{
+    public enum LevelLog
+    {
+        TRACE,
+        ERROR
+    }
+}

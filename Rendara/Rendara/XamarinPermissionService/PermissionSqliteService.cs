@@ -1,0 +1,8 @@
+using Rendara.XamarinPermissionServiceBase;
+
+namespace Rendara.XamarinPermissionService
+{
+    public class PermissionSqliteService : IPermissionSqliteService
+    {
+    }
+}
