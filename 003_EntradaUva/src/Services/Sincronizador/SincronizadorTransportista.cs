@@ -7,7 +7,6 @@ using Rendara.XamarinSqliteBase.Model;
 using EntradaUva.Services.WebService;
 using Rendara.XamarinViewModelsBase;
 using EntradaUva.Adapter;
-using QueError = Rendara.XamarinViewModels.Resources.XamarinViewModelsResource;
 
 namespace EntradaUva.Services.Sincronizador
 {

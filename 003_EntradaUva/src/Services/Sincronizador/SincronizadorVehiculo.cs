@@ -9,7 +9,6 @@ using Rendara.XamarinViewModelsBase;
 using EntradaUva.Adapter;
 using System.Threading.Tasks;
 using System;
-using QueError = Rendara.XamarinViewModels.Resources.XamarinViewModelsResource;
 
 namespace EntradaUva.Services.Sincronizador
 {

@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using EntradaUva.Helpers;
+using EntradaUva.Models;
+using EntradaUva.Services.Sincronizador;
+using EntradaUva.Services.WebService;
+using EntradaUva.Tests.Data;
+using Rendara.XamarinSqliteBase.Model;
+using Rendara.XamarinViewModelsBase;
+using Xunit;
+
+namespace EntradaUva.Tests.Web
+{
+    [Collection(ColeccionBaseDatos.Nombre)]
+    public class WebServiceTests
+    {
+        static IWebService WebService => Locator.Instance.Resolve<IWebService>();
+
+        [Fact]
+        public async Task LoginChecksThePassword()
+        {
+            await ServidorPruebas.Preparar();
+            var credenciales = ServidorPruebas.Operador;
+            credenciales.Password = "otra";
+
+            Assert.False(await WebService.ValidateCredenciales(credenciales));
+            Assert.True(await WebService.ValidateCredenciales(ServidorPruebas.Operador));
+            Assert.False(string.IsNullOrEmpty(GlobalValues.Token));
+            Assert.Equal(1, GlobalValues.IdGrupoPermisos);
+        }
+
+        [Fact]
+        public async Task TheInitialSynchronisationFillsTheCatalogues()
+        {
+            await ServidorPruebas.Preparar();
+            Assert.True(await WebService.ValidateCredenciales(ServidorPruebas.Operador));
+            var sqlite = BaseDatosPruebas.SqliteService;
+            await sqlite.DeleteAllAsync<Almacen>(false);
+            await sqlite.DeleteAllAsync<AGParcela>(false);
+            await sqlite.DeleteAllAsync<CuentaAGParcela>(false);
+            await sqlite.DeleteAllAsync<ProductoServicio>(false);
+            await sqlite.DeleteAllAsync<AGValoracionPuntos>(false);
+
+            // The order of SincronizadorManager.SincronizarInicial.
+            Assert.True(await new SincronizadorAlmacen().SincronizaItemsAsync(true));
+            Assert.True(await new SincronizadorCompraSerie().SincronizaItemsAsync(true));
+            Assert.True(await new SincronizadorFormaPago().SincronizaItemsAsync(true));
+            Assert.True(await new SincronizadorTipoImpuesto().SincronizaItemsAsync(true));
+            Assert.True(await new SincronizadorTransportista().SincronizaItemsAsync(true));
+            Assert.True(await new SincronizadorVehiculo().SincronizaItemsAsync(true));
+            Assert.True(await new SincronizadorConductor().SincronizaItemsAsync(true));
+            Assert.True(await new SincronizadorPersona().SincronizaItemsAsync(true));
+            Assert.True(await new SincronizadorSeriesTurnoUva().SincronizaItemsAsync(true));
+            Assert.True(await new SincronizadorAGTipoAnalitica().SincronizaItemsAsync(true));
+            Assert.True(await new SincronizadorProducto().SincronizaItemsAsync(true));
+            Assert.True(await new SincronizadorCuenta().SincronizaItemsAsync(true));
+            Assert.True(await new SincronizadorParcela().SincronizaItemsAsync(true));
+            Assert.True(await new SincronizadorAGDispositivo().SincronizaItemsAsync(true));
+            Assert.True(await new SincronizadorEstadosDocumentos().SincronizaItemsAsync(true));
+            Assert.True(await new SincronizadorTiposVendimia().SincronizaItemsAsync(false));
+            Assert.True(await new SincronizadorAGDestinoDescarga().SincronizaItemsAsync(true));
+
+            var almacenes = await sqlite.GetItemsAsync<Almacen>();
+            Assert.Equal(2, almacenes.Count);
+            Assert.All(almacenes, a => Assert.NotEqual(a.Id, a.IdNubbix));
+
+            // A plot comes with its account links, pointing at the local accounts.
+            var parcelas = await sqlite.GetItemsWithChildrenAsync<AGParcela>(null, true);
+            Assert.Equal(2, parcelas.Count);
+            var cuentas = await sqlite.GetItemsAsync<Cuenta>();
+            Assert.All(parcelas.SelectMany(p => p.CuentaParcelas), c => Assert.Contains(cuentas, o => o.Id == c.IdCuenta));
+
+            // A product comes with its valuation tables.
+            var productos = await sqlite.GetItemsAsync<ProductoServicio>();
+            Assert.Equal(2, productos.Count);
+            var producto = await sqlite.GetItemWithChildrenAsync<ProductoServicio>(productos[0].Id, true);
+            Assert.NotEmpty(producto.AGValoracionesPuntos);
+
+            Assert.Equal(3, (await sqlite.GetItemsAsync<AGTipoAnalitica>()).Count);
+            Assert.Equal(3, (await sqlite.GetItemsAsync<AGDispositivo>()).Count);
+            Assert.Equal(2, (await sqlite.GetItemsAsync<SerieTurnoUva>()).Count);
+        }
+
+        [Fact]
+        public async Task AGrossWeightReachesTheStoredTicket()
+        {
+            await ServidorPruebas.Preparar();
+            Assert.True(await WebService.ValidateCredenciales(ServidorPruebas.Operador));
+
+            var turno = await WebService.CreateTurno(11);
+            var nota = await WebService.GenerateNotaCompra(new NotaCompra
+            {
+                FechaCompra = DateTime.Now,
+                Ticket = new AGTicket { IdTurnoUva = turno.Id, FechaEntradaUTC = DateTime.Now }
+            });
+            var ticket = nota.Ticket;
+            ticket.Bruto = 12480;
+
+            var guardado = await WebService.SavePesoBruto(ticket);
+
+            Assert.NotEqual(0, guardado.Id);
+            Assert.Equal(12480, (await WebService.GetNotaCompraByIdTurno(turno.Id)).Ticket.Bruto);
+        }
+    }
+}
