@@ -8,7 +8,6 @@ using Rendara.XamarinServiciosWebBase;
 using EntradaUva.Models;
 using EntradaUva.Models.Enumerados;
 using Xamarin.CommunityToolkit.ObjectModel;
-using Xamarin.CommunityToolkit.Extensions;
 using Rendara.StandardEntities;
 using Rendara.XamarinDialogServiceBase;
 using EntradaUva.Helpers;

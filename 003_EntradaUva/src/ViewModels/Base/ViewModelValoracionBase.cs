@@ -16,7 +16,6 @@ using EntradaUva.Helpers.Enumerados;
 using EntradaUva.ModelsExtended;
 using EntradaUva.Resources;
 using EntradaUva.Services.CalculoValoraciones;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Views;
 

@@ -24,7 +24,6 @@ using EntradaUva.ViewModels.TipoImpuestos;
 using EntradaUva.ViewModels.Vehiculos;
 using MoreLinq;
 using Plugin.Media;
-using Sharpnado.Shadows;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using Rendara.XamarinViewModelsExtendido;
 using EntradaUva.Helpers;
 using EntradaUva.Models;
 using EntradaUva.Resources;
-using Sharpnado.Shadows;
 
 namespace EntradaUva.ViewModels.Vehiculos
 {

@@ -10,8 +10,6 @@ using Rendara.XamarinSqliteBase.Model;
 using EntradaUva.Extensions.Translate;
 using EntradaUva.Extensions.ImageResource;
 using Rendara.ControlsNuGet.Base.View;
-using Xamarin.CommunityToolkit.Extensions;
-using Xamarin.CommunityToolkit.Helpers;
 using EntradaUva.Extensions.Fonts;
 
 namespace EntradaUva.Views.Control

@@ -12,7 +12,6 @@ using Rendara.ControlsNuGet.Base.BaseAlta;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Xamarin.CommunityToolkit.Effects;
 using Rendara.ControlsNuGet.Base.View;
 namespace EntradaUva.Views.Control
 {

@@ -1,6 +1,5 @@
 using EntradaUva.Extensions.DialogosComunicacion;
 using EntradaUva.Views.Base;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,5 +1,4 @@
 using EntradaUva.ViewModels;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -60,8 +60,8 @@ namespace EntradaUva.Services.Impresion.ImpresionRazor
                 view.Html = html;
                 WebView wv = new WebView();
                 wv.Source = view;
-                // The WebView and its HTML are both handed to the platform print service.
-                _printService.Print(wv, view.Html);
+                // The WebView, which holds the HTML, is handed to the platform print service.
+                _printService.Print(wv, documentName);
             }
             catch(Exception ex)
             {

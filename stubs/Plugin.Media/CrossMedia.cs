@@ -1,0 +1,35 @@
+// Stands in for Xam.Plugin.Media (not served here): this machine has no camera.
+using System;
+using System.Threading.Tasks;
+using Plugin.Media.Abstractions;
+
+namespace Plugin.Media.Abstractions
+{
+    public interface IMedia
+    {
+        Task<bool> Initialize();
+
+        /// <summary>Whether the device has a camera to take pictures with.</summary>
+        bool IsCameraAvailable { get; }
+    }
+}
+
+namespace Plugin.Media
+{
+    public static class CrossMedia
+    {
+        private static readonly Lazy<IMedia> _current = new Lazy<IMedia>(() => new MediaImplementation());
+
+        public static IMedia Current => _current.Value;
+
+        private class MediaImplementation : IMedia
+        {
+            public Task<bool> Initialize()
+            {
+                return Task.FromResult(true);
+            }
+
+            public bool IsCameraAvailable => false;
+        }
+    }
+}
