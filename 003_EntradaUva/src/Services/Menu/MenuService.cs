@@ -13,11 +13,8 @@ using EntradaUva.ViewModels.Vehiculos;
 using Rendara.XamarinViewModelsBase;
 using Rendara.ControlsNuGet.Model;
 using Rendara.XamarinServiciosWebBase;
-using Rendara.XamarinViewModelsExtendido.ExtendOperators;
 using Xamarin.Forms;
-using EntradaUva.Extensions.StandardEntitiesServices;
 using Rendara.XamarinNavigationServiceBase;
-using EntradaUva.Views.Descargas;
 
 namespace EntradaUva.Services.Menu
 {

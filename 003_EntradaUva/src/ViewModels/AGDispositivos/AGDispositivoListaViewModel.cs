@@ -1,11 +1,9 @@
 using System;
 using Rendara.XamarinViewModelsExtendido;
 using EntradaUva.Models;
-using EntradaUva.Views.Uva;
 using EntradaUva.Helpers;
 using EntradaUva.Resources;
 using Rendara.Utils;
-using Rendara.XamarinViewModels.Navigation;
 
 namespace EntradaUva.ViewModels.AGDispositivos;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Rendara.XamarinViewModels;
-using Rendara.XamarinViewModels.Navigation;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Rendara.CalculoValoraciones;
 using EntradaUva.Helpers;
@@ -11,13 +10,9 @@ using EntradaUva.Models;
 using EntradaUva.Models.Enumerados;
 using EntradaUva.Resources;
 using Rendara.Utils;
-using Rendara.XamarinDialogService.Config;
-using Rendara.StandardEntities.Nubbix.Models.Enumerados;
-using EntradaUva.Models.Comun;
 using EntradaUva.ViewModels.Base;
 using EntradaUva.Services.Impresion;
 using Rendara.XamarinBluetooh;
-using EntradaUva.Services.Impresion.Entities;
 
 namespace EntradaUva.ViewModels.Analizador;
 

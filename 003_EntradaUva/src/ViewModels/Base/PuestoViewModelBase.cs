@@ -13,12 +13,9 @@ using Rendara.XamarinDialogServiceBase;
 using EntradaUva.Helpers;
 using EntradaUva.Resources;
 using Xamarin.Forms;
-using Views;
 using EntradaUva.Extensions;
 using Rendara.StandardEntitiesBase;
 using System.Threading.Tasks;
-using EntradaUva.Helpers.Enumerados;
-using EntradaUva.Extensions.Puesto;
 using Xamarin.Essentials;
 using MoreLinq;
 

@@ -4,20 +4,14 @@ using Rendara.StandardEntities;
 using Rendara.StandardEntitiesBase;
 using Rendara.XamarinDialogServiceBase;
 using Rendara.XamarinSqliteBase;
-using Rendara.XamarinSqliteBase.Extensions;
 using Rendara.XamarinSqliteBase.Model;
 using Rendara.XamarinViewModelsBase;
-using Rendara.XamarinViewModelsBase.Extensions;
 using EntradaUva.Adapter;
 using EntradaUva.Extensions;
-using EntradaUva.Extensions.Controls;
 using EntradaUva.Helpers;
-using EntradaUva.Helpers.Enumerados;
-using EntradaUva.ModelsExtended;
 using EntradaUva.Resources;
 using EntradaUva.Services.CalculoValoraciones;
 using Xamarin.Forms;
-using Views;
 
 
 namespace EntradaUva.ViewModels.Base

@@ -192,6 +192,6 @@ namespace EntradaUva.ViewModels.Base
             return success;
         }
         
-        protected abstract Task<bool> RemoveEntityNubbix();
+        protected virtual Task<bool> RemoveEntityNubbix() => Task.FromResult(false);
     }
 }

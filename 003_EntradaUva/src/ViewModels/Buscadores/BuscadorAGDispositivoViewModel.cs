@@ -10,8 +10,6 @@ using System.Globalization;
 using Xamarin.Forms;
 using Rendara.XamarinDialogService;
 using Rendara.XamarinSqlite;
-using EntradaUva.Services.Buscadores;
-using Rendara.ControlsNuGet.BuscadorEventGenerics;
 
 namespace EntradaUva.ViewModels.Buscadores
 {

@@ -7,7 +7,6 @@ using EntradaUva.Helpers;
 using Rendara.XamarinDialogServiceBase;
 using Rendara.XamarinNavigationServiceBase;
 using Rendara.XamarinLogBase;
-using EntradaUva.Services.Base;
 using EntradaUva.Models;
 using Rendara.XamarinServiciosWebExtensionBase;
 using Xamarin.CommunityToolkit.ObjectModel;

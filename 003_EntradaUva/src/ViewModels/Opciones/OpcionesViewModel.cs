@@ -2,7 +2,6 @@ using EntradaUva.Helpers;
 using EntradaUva.Models;
 using EntradaUva.Models.Enumerados;
 using EntradaUva.Resources;
-using EntradaUva.Services.Impresion.Directa;
 using EntradaUva.Services.Sincronizador;
 using EntradaUva.Services.WebService;
 using EntradaUva.ViewModels.Buscadores;
@@ -55,7 +54,7 @@ namespace EntradaUva.ViewModels.Opciones
 
         protected override string NombreDialogoPermisos => string.Empty;
 
-        protected override int? IdGrupoPermisoQuatera => GlobalValues.IdGrupoPermisos;
+        protected override int? IdGrupoPermisoNubbix => GlobalValues.IdGrupoPermisos;
 
         protected override string LoadMessage => AppResource.Cargando;
 

@@ -1,5 +1,4 @@
 using EntradaUva.Helpers;
-using EntradaUva.ViewModels.Container;
 using System;
 using Rendara.XamarinViewModels;
 using Xamarin.CommunityToolkit.ObjectModel;

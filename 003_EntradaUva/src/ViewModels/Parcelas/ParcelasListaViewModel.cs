@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Threading.Tasks;
-using Rendara.XamarinAdapter.Converters;
 using Rendara.XamarinSqliteBase.Model;
 using Rendara.XamarinViewModelsExtendido;
 using EntradaUva.Helpers;

@@ -3,7 +3,6 @@ using System.Reflection;
 using System.Threading.Tasks;
 using Rendara.XamarinNavigationServiceBase;
 using Rendara.XamarinSqliteBase.Model;
-using Rendara.XamarinViewModels.Dialogs;
 using Rendara.XamarinViewModelsExtendido;
 using EntradaUva.Helpers;
 using EntradaUva.Models;

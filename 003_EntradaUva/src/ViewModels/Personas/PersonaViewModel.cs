@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Rendara.XamarinAdapter.Converters;
 using Rendara.XamarinViewModelsExtendido;
 using EntradaUva.Helpers;
 using EntradaUva.Models;

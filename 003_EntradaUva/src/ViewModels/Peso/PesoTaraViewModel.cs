@@ -7,7 +7,6 @@ using Resources = EntradaUva.Resources;
 using EntradaUva.Resources;
 
 using EntradaUva.Services.Impresion;
-using EntradaUva.Services.Impresion.Movil;
 using EntradaUva.ViewModels.Base;
 using EntradaUva.Models.Enumerados;
 

@@ -17,10 +17,8 @@ using EntradaUva.ViewModels.Analizador;
 using EntradaUva.ViewModels.Base;
 using EntradaUva.ViewModels.Buscadores;
 using EntradaUva.ViewModels.Cuentas;
-using EntradaUva.ViewModels.Estados;
 using EntradaUva.ViewModels.Parcelas;
 using EntradaUva.ViewModels.Series;
-using EntradaUva.ViewModels.TipoImpuestos;
 using EntradaUva.ViewModels.Vehiculos;
 using MoreLinq;
 using Plugin.Media;
@@ -86,7 +84,7 @@ namespace EntradaUva.ViewModels.TomaDatos
         public IEnumerable<AGParcela> Parcelas => Entity?.Ticket.TicketParcelas.Select(o => o.Parcela);
 
         public string NumDocumentoText => !string.IsNullOrEmpty(Entity?.NumDocumento) ? $"{AppResource.NumeroDocumento}: {Entity?.NumDocumento}" : string.Empty;
-        protected override string PuestoParamName => nameof(Opciones.ES_PUESTO2);
+        protected override string PuestoParamName => nameof(ParamNames.ES_PUESTO2);
 
         public AGDispositivo BasculaBruto { get => _basculaBruto; set { _basculaBruto = value; OnPropertyChanged(); } }
 
@@ -553,7 +551,7 @@ namespace EntradaUva.ViewModels.TomaDatos
                     message,
                 (sender, arg) =>
                 {
-                    MessagingCenter.Unsubscribe<ParcelasViewModel, AGParcela>(this, message);
+                    MessagingCenter.Unsubscribe<ParcelasViewModel, CustomParam>(this, message);
                     ProcessParcela(sender, arg);
                 });
                 // The grower account goes along as the second parameter to the plot editor.
@@ -602,7 +600,7 @@ namespace EntradaUva.ViewModels.TomaDatos
                     {
                         Entity.Ticket.TicketParcelas.RemoveAt(index);
                     }
-                    if (arg.ParamName == nameof(ViewModelNameConst.PARCELA_SAVE))
+                    if (arg.ParamName == nameof(ParamNames.PARCELA_SAVE))
                     {
                         Entity.Ticket.TicketParcelas.Insert(index >= 0 ? index : 0, new AGTicketParcela { Parcela = parcela });
                     }

@@ -4,7 +4,6 @@ using Rendara.XamarinViewModels;
 using Rendara.XamarinViewModelsBase;
 using EntradaUva.Helpers;
 using EntradaUva.Models;
-using EntradaUva.Services.Dialog;
 using EntradaUva.Services.WebService;
 
 namespace EntradaUva.ViewModels.Transportistas

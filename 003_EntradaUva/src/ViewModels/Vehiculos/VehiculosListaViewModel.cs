@@ -14,7 +14,7 @@ namespace EntradaUva.ViewModels.Vehiculos
         /// <summary>
         /// Permissions are checked against the group held in GlobalValues.IdGrupoPermisos.
         /// </summary>
-        protected override int? IdGrupoPermisoQuatera { get => GlobalValues.IdGrupoPermisos; }
+        protected override int? IdGrupoPermisoNubbix { get => GlobalValues.IdGrupoPermisos; }
         protected override string CargandoMessage { get => AppResource.Cargando; }
         /// <summary>
         /// Rows are loaded without their child records.

@@ -11,9 +11,9 @@ namespace EntradaUva.ViewModels.Vehiculos
     public class VehiculosViewModel : ViewModelWebServiceBase<Vehiculo>
     {
         protected override string NombreDialogoPermisos => string.Empty;
-        protected override int? IdGrupoPermisoQuatera { get => GlobalValues.IdGrupoPermisos; }
+        protected override int? IdGrupoPermisoNubbix { get => GlobalValues.IdGrupoPermisos; }
 
-        protected override Task<bool> RemoveEntityQuatera()
+        protected override Task<bool> RemoveEntityNubbix()
         {
             throw new NotImplementedException();
         }
@@ -22,7 +22,7 @@ namespace EntradaUva.ViewModels.Vehiculos
         /// Any failure of the web service call is logged and turned into null instead of being
         /// thrown.
         /// </summary>
-        protected override async Task<Vehiculo> SaveEntityQuatera(Vehiculo entityToQuatera)
+        protected override async Task<Vehiculo> SaveEntityNubbix(Vehiculo entityToQuatera)
         {
             try
             {
@@ -40,15 +40,15 @@ namespace EntradaUva.ViewModels.Vehiculos
                 FinishOcupado();
             }
         }
-        protected override async Task<Vehiculo> AdapterToQuatera()
+        protected override async Task<Vehiculo> AdapterToNubbix()
         {
             Vehiculo entityToQuatera = new Vehiculo();
             // The outgoing copy is a new Vehiculo filled from Entity, so Entity itself is not what
             // gets sent.
-            await new AdapterVehiculo().FillEntidadToQuatera(Entity, entityToQuatera);
+            await new AdapterVehiculo().FillEntidadToNubbix(Entity, entityToQuatera);
             return entityToQuatera;
         }
-        protected override async Task AdapterQuateraResult(Vehiculo resultQuatera)
+        protected override async Task AdapterNubbixResult(Vehiculo resultQuatera)
         {
             // Copies the web service result back into Entity.
             await new AdapterVehiculo().FillEntidadToBBDD(resultQuatera, Entity);

@@ -1,0 +1,62 @@
+using System.Linq;
+using System.Threading.Tasks;
+using EntradaUva.Helpers;
+using EntradaUva.Models;
+using EntradaUva.Resources;
+using EntradaUva.Tests.Data;
+using EntradaUva.ViewModels.Login;
+using EntradaUva.ViewModels.Main;
+using Xamarin.Forms;
+using Xunit;
+
+namespace EntradaUva.Tests.ViewModels
+{
+    [Collection(ColeccionBaseDatos.Nombre)]
+    public class LoginViewModelTests
+    {
+        [Fact]
+        public async Task OnlineLoginReachesTheHomeScreen()
+        {
+            await PantallasPruebas.Preparar();
+            await BaseDatosPruebas.SqliteService.DeleteAllAsync<Credenciales>(false);
+            var login = PantallasPruebas.Visible<LoginViewModel>();
+            login.Credenciales = ServidorPruebas.Operador;
+
+            login.Entrar.Execute(null);
+
+            await PantallasPruebas.Esperar(() => PantallasPruebas.Visible<InitialViewModel>()?.Menu?.Count == 8);
+            Assert.IsType<MainViewModel>(Application.Current.MainPage.BindingContext);
+            Assert.NotEqual(0, GlobalValues.NUMERODISPOSITIVOLOCAL);
+            var guardadas = await BaseDatosPruebas.SqliteService.GetItemsAsync<Credenciales>();
+            Assert.Equal("operador", guardadas.Single().Usuario);
+            Assert.Equal(string.Empty, guardadas.Single().Password);
+        }
+
+        [Fact]
+        public async Task OfflineLoginNeedsTheSavedCredentials()
+        {
+            await PantallasPruebas.Preparar();
+            await BaseDatosPruebas.SqliteService.DeleteAllAsync<Credenciales>(false);
+            var guardadas = ServidorPruebas.Operador;
+            guardadas.Token = "token-guardado";
+            guardadas.RecordarPassword = true;
+            await BaseDatosPruebas.SqliteService.SaveItemAsync(guardadas);
+
+            await PantallasPruebas.SinServidor(async () =>
+            {
+                await PantallasPruebas.Navegacion.NavigateToStart();
+                var login = PantallasPruebas.Visible<LoginViewModel>();
+                login.Credenciales.Password = "otra";
+                login.Entrar.Execute(null);
+                await PantallasPruebas.Esperar(() => PantallasPruebas.Avisos.Contains(AppResource.ModoSinConexionErrorCredenciales));
+                Assert.Same(login, PantallasPruebas.Visible<LoginViewModel>());
+
+                login.Credenciales.Password = "uva2024";
+                login.Entrar.Execute(null);
+                await PantallasPruebas.Esperar(() => Application.Current.MainPage.BindingContext is MainViewModel);
+                Assert.Contains(AppResource.MensajeLoginModoOff, PantallasPruebas.Avisos);
+                Assert.Equal("token-guardado", GlobalValues.Token);
+            });
+        }
+    }
+}
