@@ -74,7 +74,7 @@ namespace EntradaUva.Services.Impresion.ImpresionRazor
             // The title becomes the file name, so documents with the same title overwrite each
             // other.
             String fileName = documentName + ".html";
-            string folder = String.Format("{0}\\html\\", Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData));
+            string folder = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "html") + System.IO.Path.DirectorySeparatorChar;
             // The html folder is deleted and recreated on every save, so only the latest document
             // remains on disk.
             CreateFolder(folder);
