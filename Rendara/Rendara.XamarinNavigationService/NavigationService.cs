@@ -18,7 +18,7 @@ namespace Rendara.XamarinNavigationService
     /// (AddPageViewModelMapping), que se crea nueva con el view model del Locator como BindingContext;
     /// la pagina se coloca y despues se inicia el view model con el InitAsync que corresponde a lo que
     /// se le pasa. Donde va la pagina:
-    /// - una pagina con menu (FlyoutPage), o una raiz sin pagina con menu detras: pasa a ser la pagina
+    /// - la de inicio, una pagina con menu (FlyoutPage), o una raiz sin pagina con menu detras: pasa a ser la pagina
     ///   principal, dentro de una NavigationPage salvo las de ConfigValues.SimplePageViewTypes;
     /// - una raiz con la pagina con menu detras: se abre encima, con una navegacion propia;
     /// - las demas se apilan en la navegacion visible; si no la hay, la primera de la pagina con menu
@@ -43,27 +43,27 @@ namespace Rendara.XamarinNavigationService
 
         public Task NavigateToStart()
         {
-            return NavigateToAsync(ConfigValues.StartPageViewModelType, isNavigationRoot: true);
+            return Navegar(ConfigValues.StartPageViewModelType, null, null, null, true, true, true, true, true);
         }
 
         public Task NavigateToAsync<TViewModel>(bool isNavigationRoot, bool animated)
         {
-            return Navegar(typeof(TViewModel), null, null, null, true, true, isNavigationRoot, animated);
+            return Navegar(typeof(TViewModel), null, null, null, true, true, isNavigationRoot, animated, false);
         }
 
         public Task NavigateToAsync<TViewModel>(object navigationData = null, object parameter = null, string mensajeResultado = null, bool showFrame = true, bool showLoading = true, bool isNavigationRoot = false)
         {
-            return Navegar(typeof(TViewModel), navigationData, parameter, mensajeResultado, showFrame, showLoading, isNavigationRoot, true);
+            return Navegar(typeof(TViewModel), navigationData, parameter, mensajeResultado, showFrame, showLoading, isNavigationRoot, true, false);
         }
 
         public Task NavigateToAsync(Type viewModelType, bool isNavigationRoot, bool animated)
         {
-            return Navegar(viewModelType, null, null, null, true, true, isNavigationRoot, animated);
+            return Navegar(viewModelType, null, null, null, true, true, isNavigationRoot, animated, false);
         }
 
         public Task NavigateToAsync(Type viewModelType, object navigationData = null, object parameter = null, string mensajeResultado = null, bool showFrame = true, bool showLoading = true, bool isNavigationRoot = false)
         {
-            return Navegar(viewModelType, navigationData, parameter, mensajeResultado, showFrame, showLoading, isNavigationRoot, true);
+            return Navegar(viewModelType, navigationData, parameter, mensajeResultado, showFrame, showLoading, isNavigationRoot, true, false);
         }
 
         public Task NavigateToPopupAsync<TViewModel>()
@@ -99,7 +99,8 @@ namespace Rendara.XamarinNavigationService
             });
         }
 
-        async Task Navegar(Type viewModelType, object navigationData, object parameter, string mensaje, bool showFrame, bool showLoading, bool isNavigationRoot, bool animated)
+        /// <param name="principal">La pagina pasa a ser la principal en cualquier caso (inicio).</param>
+        async Task Navegar(Type viewModelType, object navigationData, object parameter, string mensaje, bool showFrame, bool showLoading, bool isNavigationRoot, bool animated, bool principal)
         {
             var pagina = CrearPagina(viewModelType, out var viewModel);
             if (!showFrame)
@@ -107,7 +108,7 @@ namespace Rendara.XamarinNavigationService
                 NavigationPage.SetHasNavigationBar(pagina, false);
             }
 
-            await Device.InvokeOnMainThreadAsync(() => Colocar(pagina, isNavigationRoot, animated));
+            await Device.InvokeOnMainThreadAsync(() => Colocar(pagina, isNavigationRoot, animated, principal));
 
             await Iniciar(viewModel, navigationData, parameter, mensaje, showLoading);
         }
@@ -135,12 +136,12 @@ namespace Rendara.XamarinNavigationService
             return pagina;
         }
 
-        async Task Colocar(Page pagina, bool isNavigationRoot, bool animated)
+        async Task Colocar(Page pagina, bool isNavigationRoot, bool animated, bool comoPrincipal)
         {
             var principal = Application.Current.MainPage;
             var conMenu = principal as FlyoutPage;
 
-            if (pagina is FlyoutPage || (isNavigationRoot && conMenu == null))
+            if (comoPrincipal || pagina is FlyoutPage || (isNavigationRoot && conMenu == null))
             {
                 while (principal != null && principal.Navigation.ModalStack.Count > 0)
                 {

@@ -95,10 +95,7 @@ namespace Rendara.Sincronizador
 
                 if (SaveItemsWithChildren)
                 {
-                    foreach (var item in itemsGuardar)
-                    {
-                        await SqliteService.SaveItemWithChildrenAsync(item, false);
-                    }
+                    await SqliteService.SaveItemsWithChildrenAsync(itemsGuardar, false);
                 }
                 else
                 {

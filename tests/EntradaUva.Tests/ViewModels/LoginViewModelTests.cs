@@ -2,8 +2,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using EntradaUva.Helpers;
 using EntradaUva.Models;
-using EntradaUva.Resources;
 using EntradaUva.Tests.Data;
+using EntradaUva.Tests.Web;
 using EntradaUva.ViewModels.Login;
 using EntradaUva.ViewModels.Main;
 using Xamarin.Forms;
@@ -48,13 +48,13 @@ namespace EntradaUva.Tests.ViewModels
                 var login = PantallasPruebas.Visible<LoginViewModel>();
                 login.Credenciales.Password = "otra";
                 login.Entrar.Execute(null);
-                await PantallasPruebas.Esperar(() => PantallasPruebas.Avisos.Contains(AppResource.ModoSinConexionErrorCredenciales));
+                await PantallasPruebas.Esperar(() => PantallasPruebas.Avisos.Contains(PantallasPruebas.Texto("ModoSinConexionErrorCredenciales")));
                 Assert.Same(login, PantallasPruebas.Visible<LoginViewModel>());
 
                 login.Credenciales.Password = "uva2024";
                 login.Entrar.Execute(null);
                 await PantallasPruebas.Esperar(() => Application.Current.MainPage.BindingContext is MainViewModel);
-                Assert.Contains(AppResource.MensajeLoginModoOff, PantallasPruebas.Avisos);
+                Assert.Contains(PantallasPruebas.Texto("MensajeLoginModoOff"), PantallasPruebas.Avisos);
                 Assert.Equal("token-guardado", GlobalValues.Token);
             });
         }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Resources;
 using System.Threading.Tasks;
 using EntradaUva.Services.Menu;
 using EntradaUva.Services.WebService;
@@ -35,7 +37,7 @@ namespace EntradaUva.Tests.ViewModels
 
     /// <summary>
     /// La aplicacion como la monta App.OnStart, con paginas de prueba en lugar de las vistas. Los
-    /// avisos (Page.DisplayAlert) se anotan en Avisos y se contestan con la respuesta de Aceptar.
+    /// avisos (Page.DisplayAlert) se anotan en Avisos y se aceptan.
     /// </summary>
     public static class PantallasPruebas
     {
@@ -44,17 +46,19 @@ namespace EntradaUva.Tests.ViewModels
 
         public static List<string> Avisos { get; } = new List<string>();
 
-        public static bool Aceptar { get; set; } = true;
-
         public static INavigationService Navegacion => Locator.Instance.Resolve<INavigationService>();
 
-        /// <summary>Cada prueba empieza en la pantalla de inicio (login), sin avisos anotados y aceptandolos.</summary>
+        /// <summary>Un texto de Resources/AppResource (la clase de la aplicacion es interna).</summary>
+        public static string Texto(string clave) => _textos.GetString(clave);
+
+        static readonly ResourceManager _textos = new ResourceManager("EntradaUva.Resources.AppResource", typeof(LoginViewModel).Assembly);
+
+        /// <summary>Cada prueba empieza en la pantalla de inicio (login), sin avisos anotados.</summary>
         public static async Task Preparar()
         {
             await ServidorPruebas.Preparar();
             await _preparada.Value;
             Avisos.Clear();
-            Aceptar = true;
             await Navegacion.NavigateToStart();
         }
 
@@ -77,11 +81,25 @@ namespace EntradaUva.Tests.ViewModels
             return pagina.BindingContext as T;
         }
 
+        /// <summary>
+        /// Espera a que se cumpla la condicion mientras hace de plataforma: da por mostradas las
+        /// paginas visibles, y asi reciben sus avisos (Xamarin.Forms los retiene hasta entonces).
+        /// </summary>
         public static async Task Esperar(Func<bool> condicion)
         {
             var limite = DateTime.UtcNow.AddSeconds(30);
-            while (!condicion())
+            while (true)
             {
+                var principal = Application.Current.MainPage;
+                Mostrar(principal);
+                foreach (var modal in principal.Navigation.ModalStack.ToList())
+                {
+                    Mostrar(modal);
+                }
+                if (condicion())
+                {
+                    return;
+                }
                 if (DateTime.UtcNow > limite)
                 {
                     throw new TimeoutException("La pantalla no llego al estado esperado. Avisos: " + string.Join(" | ", Avisos));
@@ -105,6 +123,23 @@ namespace EntradaUva.Tests.ViewModels
             {
                 Environment.SetEnvironmentVariable("ENTRADAUVA_API_URL", url);
                 await webService.ValidateCredenciales(ServidorPruebas.Operador);
+            }
+        }
+
+        static void Mostrar(Page pagina)
+        {
+            pagina.IsPlatformEnabled = true;
+            if (pagina is NavigationPage navegacion)
+            {
+                foreach (var apilada in navegacion.Navigation.NavigationStack.ToList())
+                {
+                    Mostrar(apilada);
+                }
+            }
+            else if (pagina is FlyoutPage conMenu)
+            {
+                Mostrar(conMenu.Flyout);
+                Mostrar(conMenu.Detail);
             }
         }
 
@@ -137,7 +172,7 @@ namespace EntradaUva.Tests.ViewModels
             MessagingCenter.Subscribe<Page, AlertArguments>(_avisos, Page.AlertSignalName, (pagina, aviso) =>
             {
                 Avisos.Add(aviso.Message);
-                aviso.SetResult(Aceptar);
+                aviso.SetResult(true);
             });
             return Task.CompletedTask;
         }
