@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using EntradaUva.Models;
 using Rendara.CalculoValoraciones;
 using Rendara.CalculoValoracionesBase;
 using Xunit;
@@ -11,54 +12,21 @@ namespace EntradaUva.Tests
         private const int Grado = 1;
         private const int Acidez = 2;
 
-        private class Calificacion : IValoracionCalificacion
-        {
-            public int Id { get; set; }
-            public string Nombre { get; set; }
-            public int Orden { get; set; }
-            public decimal Minimo { get; set; }
-            public decimal Maximo { get; set; }
-            public decimal? PrecioCompra { get; set; }
-        }
+        private static readonly AGValoracionCalificacion Primera = new AGValoracionCalificacion { Id = 10, Nombre = "Primera", Orden = 1, Minimo = 15, Maximo = 100, PrecioCompra = 0.60m };
+        private static readonly AGValoracionCalificacion Segunda = new AGValoracionCalificacion { Id = 20, Nombre = "Segunda", Orden = 2, Minimo = 5, Maximo = 14.99m };
+        private static readonly AGValoracionCalificacion Tercera = new AGValoracionCalificacion { Id = 30, Nombre = "Tercera", Orden = 3, Minimo = 0, Maximo = 4.99m, PrecioCompra = 0.20m };
 
-        private class Exclusion : IValoracionExclusion
+        private static readonly AGValoracionPuntos[] TablaPuntos =
         {
-            public int IdAGTipoAnalitica { get; set; }
-            public decimal Limite { get; set; }
-            public short TipoValoracionExclusion { get; set; }
-            public int? IdAGValoracionCalificacion { get; set; }
-        }
-
-        private class RangoMaximo : IValoracionMaximo
-        {
-            public int IdAGTipoAnalitica { get; set; }
-            public decimal Minimo { get; set; }
-            public decimal Maximo { get; set; }
-        }
-
-        private class RangoPuntos : IValoracionPuntos
-        {
-            public int IdAGTipoAnalitica { get; set; }
-            public decimal Minimo { get; set; }
-            public decimal Maximo { get; set; }
-            public decimal Puntos { get; set; }
-        }
-
-        private static readonly Calificacion Primera = new Calificacion { Id = 10, Nombre = "Primera", Orden = 1, Minimo = 15, Maximo = 100, PrecioCompra = 0.60m };
-        private static readonly Calificacion Segunda = new Calificacion { Id = 20, Nombre = "Segunda", Orden = 2, Minimo = 5, Maximo = 14.99m };
-        private static readonly Calificacion Tercera = new Calificacion { Id = 30, Nombre = "Tercera", Orden = 3, Minimo = 0, Maximo = 4.99m, PrecioCompra = 0.20m };
-
-        private static readonly RangoPuntos[] TablaPuntos =
-        {
-            new RangoPuntos { IdAGTipoAnalitica = Grado, Minimo = 12, Maximo = 15, Puntos = 10 },
-            new RangoPuntos { IdAGTipoAnalitica = Grado, Minimo = 0, Maximo = 11.99m, Puntos = 2 },
-            new RangoPuntos { IdAGTipoAnalitica = Acidez, Minimo = 3, Maximo = 5, Puntos = 6 },
+            new AGValoracionPuntos { IdAGTipoAnalitica = Grado, Minimo = 12, Maximo = 15, Puntos = 10 },
+            new AGValoracionPuntos { IdAGTipoAnalitica = Grado, Minimo = 0, Maximo = 11.99m, Puntos = 2 },
+            new AGValoracionPuntos { IdAGTipoAnalitica = Acidez, Minimo = 3, Maximo = 5, Puntos = 6 },
         };
 
         private static CalculoValoracionesService Servicio(IEnumerable<IValoracionExclusion> exclusiones = null,
                                                           IEnumerable<IValoracionMaximo> maximos = null)
         {
-            return new CalculoValoracionesService(exclusiones ?? new Exclusion[0], maximos ?? new RangoMaximo[0],
+            return new CalculoValoracionesService(exclusiones ?? new AGValoracionExclusion[0], maximos ?? new AGValoracionMaximo[0],
                                                   TablaPuntos, new[] { Tercera, Segunda, Primera });
         }
 
@@ -88,14 +56,14 @@ namespace EntradaUva.Tests
         [Fact]
         public void AnExclusionWorseThanThePointsGradeWinsAndABetterOneIsDropped()
         {
-            var aTercera = new Exclusion { IdAGTipoAnalitica = Acidez, Limite = 4, TipoValoracionExclusion = (short)TiposValoracionExclusion.MayorIgualA, IdAGValoracionCalificacion = Tercera.Id };
+            var aTercera = new AGValoracionExclusion { IdAGTipoAnalitica = Acidez, Limite = 4, TipoValoracionExclusion = (short)TiposValoracionExclusion.MayorIgualA, IdAGValoracionCalificacion = Tercera.Id };
             var response = Servicio(new[] { aTercera }).GetValoracion(Analisis(13.5m, 4.2m), 0.45m);
 
             Assert.Same(Tercera, response.Calificacion);
             Assert.Same(aTercera, response.ValoracionExclusionAplicada);
             Assert.Equal(0.20m, response.Precio);
 
-            var aPrimera = new Exclusion { IdAGTipoAnalitica = Acidez, Limite = 9, TipoValoracionExclusion = (short)TiposValoracionExclusion.MenorIgualA, IdAGValoracionCalificacion = Primera.Id };
+            var aPrimera = new AGValoracionExclusion { IdAGTipoAnalitica = Acidez, Limite = 9, TipoValoracionExclusion = (short)TiposValoracionExclusion.MenorIgualA, IdAGValoracionCalificacion = Primera.Id };
             response = Servicio(new[] { aPrimera }).GetValoracion(Analisis(11m, 9m), 0.45m, puntosIniciales: 5);
 
             Assert.Same(Segunda, response.Calificacion);
@@ -105,7 +73,7 @@ namespace EntradaUva.Tests
         [Fact]
         public void AMaximumLeavesTheDeliveryUngradedAtTheProductPrice()
         {
-            var maximo = new RangoMaximo { IdAGTipoAnalitica = Grado, Minimo = 13, Maximo = 14 };
+            var maximo = new AGValoracionMaximo { IdAGTipoAnalitica = Grado, Minimo = 13, Maximo = 14 };
             var response = Servicio(maximos: new[] { maximo }).GetValoracion(Analisis(13.5m, 4.2m), 0.45m);
 
             Assert.Same(maximo, response.ValoracionMaximoAplicado);
@@ -122,7 +90,7 @@ namespace EntradaUva.Tests
             // Exactly on the upper bound still counts.
             Assert.Equal(10, Servicio().GetValoracion(new[] { new KeyValuePair<int, decimal>(Grado, 15m) }, 1).Puntos);
             // With no decimals 4.5 rounds to 5 and equals the limit.
-            var igual = new Exclusion { IdAGTipoAnalitica = Acidez, Limite = 5, TipoValoracionExclusion = (short)TiposValoracionExclusion.IgualA, IdAGValoracionCalificacion = Tercera.Id };
+            var igual = new AGValoracionExclusion { IdAGTipoAnalitica = Acidez, Limite = 5, TipoValoracionExclusion = (short)TiposValoracionExclusion.IgualA, IdAGValoracionCalificacion = Tercera.Id };
             var response = Servicio(new[] { igual }).GetValoracion(new[] { new KeyValuePair<int, decimal>(Acidez, 4.5m) }, 1, decimalesRedondeo: 0);
             Assert.Same(igual, response.ValoracionExclusionAplicada);
         }
@@ -130,7 +98,7 @@ namespace EntradaUva.Tests
         [Fact]
         public void AnUnknownExclusionTypeThrows()
         {
-            var rara = new Exclusion { IdAGTipoAnalitica = Acidez, Limite = 5, TipoValoracionExclusion = 99, IdAGValoracionCalificacion = Tercera.Id };
+            var rara = new AGValoracionExclusion { IdAGTipoAnalitica = Acidez, Limite = 5, TipoValoracionExclusion = 99, IdAGValoracionCalificacion = Tercera.Id };
 
             Assert.Throws<ArgumentOutOfRangeException>(() => Servicio(new[] { rara }).GetValoracion(Analisis(13.5m, 4.2m), 1));
         }
