@@ -44,6 +44,8 @@ namespace Rendara.XamarinViews
             };
             capa.SetBinding(IsVisibleProperty, new Binding("Cargando", source: dialogos));
 
+            // El contenido deja la pagina antes de entrar en la rejilla: un elemento solo tiene un padre.
+            Content = null;
             var grid = new Grid();
             grid.Children.Add(content);
             grid.Children.Add(capa);

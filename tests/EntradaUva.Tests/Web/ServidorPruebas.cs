@@ -34,7 +34,8 @@ namespace EntradaUva.Tests.Web
             GlobalValues.LOG = Locator.Instance.Resolve<ILogManager>();
         }
 
-        static async Task<string> Arrancar()
+        /// <summary>A program of stubs/, built beside the tests: bin/&lt;Configuration&gt;/&lt;TargetFramework&gt;/ names its build folder.</summary>
+        public static string Programa(string proyecto)
         {
             var prueba = new DirectoryInfo(AppContext.BaseDirectory);
             var raiz = prueba;
@@ -42,8 +43,12 @@ namespace EntradaUva.Tests.Web
             {
                 raiz = raiz.Parent;
             }
-            // bin/<Configuration>/<TargetFramework>/ of the tests names the server's build folder.
-            var dll = Path.Combine(raiz.FullName, "stubs", "Servidor", "bin", prueba.Parent.Name, prueba.Name, "Servidor.dll");
+            return Path.Combine(raiz.FullName, "stubs", proyecto, "bin", prueba.Parent.Name, prueba.Name, proyecto + ".dll");
+        }
+
+        static async Task<string> Arrancar()
+        {
+            var dll = Programa("Servidor");
             var proceso = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" --urls http://127.0.0.1:0")
             {
                 RedirectStandardOutput = true,

@@ -1,5 +1,3 @@
-using EntradaUva.Excepciones;
-using EntradaUva.Settings;
 using EntradaUva.ViewModels.AGDispositivos;
 using EntradaUva.Views.Base;
 using Xamarin.Forms;

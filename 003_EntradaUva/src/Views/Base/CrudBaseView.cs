@@ -105,7 +105,7 @@ namespace EntradaUva.Views.Base
             {
                 Order = ToolbarItemOrder.Primary,
                 Priority = 0,
-                IconImageSource = ImageResourceApp.GetImage(resourceHelper.GetResourceValue(imageResourceName)),
+                IconImageSource = ImageResourceApp.GetImage((FileImageSource)resourceHelper.GetResourceValue(imageResourceName)),
             };
             toolbarItem.SetBinding(ToolbarItem.CommandProperty, commandName);
             ToolbarItems.Add(toolbarItem);

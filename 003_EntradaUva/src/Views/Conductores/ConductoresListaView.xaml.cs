@@ -1,5 +1,4 @@
 using EntradaUva.Extensions.Translate;
-using EntradaUva.Helpers.RW;
 using EntradaUva.Models;
 using EntradaUva.Views.Base;
 using Rg.Plugins.Popup.Contracts;

@@ -1,4 +1,3 @@
-using Rendara.XamarinNavigationService.Extensions;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -10,7 +9,6 @@ using Rendara.XamarinSqliteBase.Model;
 using EntradaUva.Extensions.Translate;
 using EntradaUva.Extensions.ImageResource;
 using Rendara.ControlsNuGet.Base.View;
-using EntradaUva.Extensions.Fonts;
 
 namespace EntradaUva.Views.Control
 {

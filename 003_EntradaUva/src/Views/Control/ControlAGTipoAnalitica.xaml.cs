@@ -1,4 +1,3 @@
-using Rendara.XamarinViewModels.ViewModels.Fordward;
 using EntradaUva.Extensions.Translate;
 using EntradaUva.Models;
 using EntradaUva.Resources;

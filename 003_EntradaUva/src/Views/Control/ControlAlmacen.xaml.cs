@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 
-using Rendara.ControlsNuGet.Base.UtilsControl;
 using EntradaUva.Models;
 using EntradaUva.ViewModels;
 using EntradaUva.ViewModels.Almacenes;

@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Rendara.ControlsNuGet.Base.Models;
 using Rendara.ControlsNuGet.Base.View;
-using Rendara.ControlsNuGet.Interfaces.AsosiationParams;
 using Rendara.XamarinSqliteBase.Model;
 using EntradaUva.Extensions.Translate;
 using EntradaUva.Models;

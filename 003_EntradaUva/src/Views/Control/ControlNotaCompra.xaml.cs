@@ -1,6 +1,3 @@
-using EntradaUva.ModelsV2;
-using EntradaUva.Services.Repository;
-using EntradaUva.ViewModels.Control;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

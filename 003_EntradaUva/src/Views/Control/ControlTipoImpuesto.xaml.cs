@@ -1,7 +1,4 @@
 using System.Threading.Tasks;
-using Rendara.ControlsNuGet.Extensions.NavigationService;
-using Rendara.ControlsNuGet.Views;
-using Rendara.XamarinViewModels.Base.ViewModel;
 using EntradaUva.Models;
 using EntradaUva.ViewModels.Buscadores;
 using EntradaUva.ViewModels.TiposImpuesto;

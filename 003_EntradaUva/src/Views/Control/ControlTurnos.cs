@@ -8,7 +8,6 @@ using Rendara.XamarinDialogServiceBase;
 using EntradaUva.ViewModels.Turnos;
 using EntradaUva.ViewModels.Buscadores;
 using EntradaUva.Models;
-using Rendara.ControlsNuGet.Base.BaseAlta;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,4 +1,3 @@
-using EntradaUva.Extensions.DialogosComunicacion;
 using EntradaUva.Views.Base;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

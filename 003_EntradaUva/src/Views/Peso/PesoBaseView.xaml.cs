@@ -1,11 +1,8 @@
-using Rendara.StandardEntities.Nomina;
 using Rendara.XamarinViewModels;
-using EntradaUva.ViewModel;
 using Rendara.XamarinViews;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
-using Rendara.ControlsNuGet.Base.ViewModel;
 
 namespace EntradaUva.Views.Peso
 {

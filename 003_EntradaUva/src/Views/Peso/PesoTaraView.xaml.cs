@@ -1,5 +1,3 @@
-using EntradaUva.Controles.Picker;
-using EntradaUva.Interfaces;
 using EntradaUva.ViewModels.Base;
 using EntradaUva.ViewModels.Peso;
 using EntradaUva.Views.Base;

@@ -22,22 +22,22 @@ namespace EntradaUva.Views.TomaDatos
             switch (Helpers.GlobalValues.TipoTomaDatos)
             {
                 case Models.Enumerados.TipoTomaDatosEnum.Simple:
-                    Children.Add(GetTomaDatosPage<TomaDatosSimplePage>(Resources.AppResource.Cabecera));
-                    Children.Add(GetTomaDatosPage<TomaDatosParcelasPage>(Resources.AppResource.Parcelas));
-                    Children.Add(GetTomaDatosPage<TomaDatosTansportePage>(Resources.AppResource.Transporte));
+                    Children.Add(GetTomaDatosPage<TomaDatosSimplePage>(EntradaUva.Resources.AppResource.Cabecera));
+                    Children.Add(GetTomaDatosPage<TomaDatosParcelasPage>(EntradaUva.Resources.AppResource.Parcelas));
+                    Children.Add(GetTomaDatosPage<TomaDatosTansportePage>(EntradaUva.Resources.AppResource.Transporte));
 
                     break;
                 case Models.Enumerados.TipoTomaDatosEnum.Compuesto:
-                    Children.Add(GetTomaDatosPage<TomaDatosCompuestaPage>(Resources.AppResource.Cabecera));
-                    Children.Add(GetTomaDatosPage<TomaDatosParcelasPage>(Resources.AppResource.Parcelas));
-                    Children.Add(GetTomaDatosPage<TomaDatosTansportePage>(Resources.AppResource.Transporte));
+                    Children.Add(GetTomaDatosPage<TomaDatosCompuestaPage>(EntradaUva.Resources.AppResource.Cabecera));
+                    Children.Add(GetTomaDatosPage<TomaDatosParcelasPage>(EntradaUva.Resources.AppResource.Parcelas));
+                    Children.Add(GetTomaDatosPage<TomaDatosTansportePage>(EntradaUva.Resources.AppResource.Transporte));
 
                     break;
                 case Models.Enumerados.TipoTomaDatosEnum.Tab:
-                    Children.Add(GetTomaDatosPage<TomaDatosSimplePage>(Resources.AppResource.Cabecera));
-                    Children.Add(GetTomaDatosPage<TomaDatosParcelasPage>(Resources.AppResource.Parcelas));
-                    Children.Add(GetTomaDatosPage<TomaDatosTansportePage>(Resources.AppResource.Transporte));
-                    Children.Add(GetTomaDatosPage<TomaDatosDispositivosPage>(Resources.AppResource.Dispositivos));
+                    Children.Add(GetTomaDatosPage<TomaDatosSimplePage>(EntradaUva.Resources.AppResource.Cabecera));
+                    Children.Add(GetTomaDatosPage<TomaDatosParcelasPage>(EntradaUva.Resources.AppResource.Parcelas));
+                    Children.Add(GetTomaDatosPage<TomaDatosTansportePage>(EntradaUva.Resources.AppResource.Transporte));
+                    Children.Add(GetTomaDatosPage<TomaDatosDispositivosPage>(EntradaUva.Resources.AppResource.Dispositivos));
 
                     break;
             }
