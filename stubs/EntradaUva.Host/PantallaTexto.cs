@@ -1,0 +1,412 @@
+// Stands in for the phone's screen and touch: prints the current page as text, with a number on
+// each control, and passes typed commands to the controls as a touch would.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+
+namespace EntradaUva.Host
+{
+    public class PantallaTexto
+    {
+        public const string Ayuda = "commands: tap N | type N text | pick N i | item N i | back | answer yes|no|option|text | quit";
+
+        /// <summary>What a number on the screen does for each command.</summary>
+        class Control
+        {
+            public Action Tocar;
+            public Action<string> Escribir;
+            public Action<int> Elegir;
+        }
+
+        readonly List<Control> _controles = new List<Control>();
+        readonly StringBuilder _texto = new StringBuilder();
+        AlertArguments _alerta;
+        ActionSheetArguments _opciones;
+        PromptArguments _pregunta;
+        bool _ocupado;
+
+        public PantallaTexto()
+        {
+            MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (p, a) => _alerta = a);
+            MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName, (p, a) => _opciones = a);
+            MessagingCenter.Subscribe<Page, PromptArguments>(this, Page.PromptSignalName, (p, a) => _pregunta = a);
+            MessagingCenter.Subscribe<Page, bool>(this, Page.BusySetSignalName, (p, b) => _ocupado = b);
+        }
+
+        /// <summary>The page a person would see: the top modal page or popup, else the main page's current one.</summary>
+        public static Page PaginaActual()
+        {
+            var principal = Application.Current?.MainPage;
+            return Visible(principal?.Navigation.ModalStack.LastOrDefault() ?? principal);
+        }
+
+        static Page Visible(Page pagina)
+        {
+            switch (pagina)
+            {
+                case NavigationPage navegacion:
+                    return Visible(navegacion.CurrentPage);
+                case FlyoutPage flyout:
+                    return Visible(flyout.Detail);
+                case TabbedPage pestanas:
+                    return pestanas.CurrentPage == null ? pestanas : Visible(pestanas.CurrentPage);
+                default:
+                    return pagina;
+            }
+        }
+
+        /// <summary>What a platform renderer sets on a page it shows; until then a page keeps its alerts pending.</summary>
+        static readonly System.Reflection.PropertyInfo ConPlataforma =
+            typeof(VisualElement).GetProperty("IsPlatformEnabled", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        static void Mostrada(Page pagina, HashSet<Page> vistas)
+        {
+            if (pagina == null || !vistas.Add(pagina))
+            {
+                return;
+            }
+            if (!(bool)ConPlataforma.GetValue(pagina))
+            {
+                ConPlataforma.SetValue(pagina, true);
+            }
+            var hijas = pagina.Navigation.NavigationStack.Concat(pagina.Navigation.ModalStack).ToList();
+            switch (pagina)
+            {
+                case FlyoutPage flyout:
+                    hijas.Add(flyout.Flyout);
+                    hijas.Add(flyout.Detail);
+                    break;
+                case TabbedPage pestanas:
+                    hijas.AddRange(pestanas.Children);
+                    break;
+            }
+            hijas.ForEach(h => Mostrada(h, vistas));
+        }
+
+        public string Pintar()
+        {
+            _controles.Clear();
+            _texto.Clear();
+            var principal = Application.Current?.MainPage;
+            Mostrada(principal, new HashSet<Page>());
+            var pagina = PaginaActual();
+            _texto.AppendLine("==== " + (pagina?.Title ?? pagina?.GetType().Name ?? "(no page)") + (_ocupado ? "   [busy]" : string.Empty));
+            if (principal is TabbedPage pestanas)
+            {
+                foreach (var pestana in pestanas.Children)
+                {
+                    var p = pestana;
+                    Linea(0, $"tab: {p.Title}{(p == pestanas.CurrentPage ? " (current)" : string.Empty)}", new Control { Tocar = () => pestanas.CurrentPage = p });
+                }
+            }
+            if (pagina != null)
+            {
+                Visitar(pagina, 0);
+                foreach (var item in pagina.ToolbarItems)
+                {
+                    var ti = item;
+                    Linea(0, $"toolbar: {ti.Text ?? Imagen(ti.IconImageSource)}", new Control { Tocar = () => ((IMenuItemController)ti).Activate() });
+                }
+            }
+            var menu = Menu(principal);
+            if (menu != null)
+            {
+                _texto.AppendLine("---- menu: " + (menu.Title ?? string.Empty));
+                Visitar(menu, 1);
+            }
+            if (_alerta != null)
+            {
+                _texto.AppendLine($"!!!! {_alerta.Title}: {_alerta.Message}   [answer yes = {_alerta.Accept ?? "-"}, answer no = {_alerta.Cancel}]");
+            }
+            if (_opciones != null)
+            {
+                _texto.AppendLine($"!!!! {_opciones.Title}: options {string.Join(" | ", _opciones.Buttons ?? new string[0])}" +
+                                  $"{(_opciones.Destruction != null ? " | " + _opciones.Destruction : string.Empty)} | {_opciones.Cancel}   [answer option]");
+            }
+            if (_pregunta != null)
+            {
+                _texto.AppendLine($"!!!! {_pregunta.Title}: {_pregunta.Message}   [answer text, answer no = {_pregunta.Cancel}]");
+            }
+            return _texto.ToString();
+        }
+
+        static Page Menu(Page principal)
+        {
+            switch (principal)
+            {
+                case FlyoutPage flyout:
+                    return flyout.Flyout;
+                default:
+                    return null;
+            }
+        }
+
+        void Linea(int nivel, string texto, Control control = null)
+        {
+            _controles.Add(control ?? new Control());
+            _texto.Append(new string(' ', nivel * 2)).Append('[').Append(_controles.Count).Append("] ").AppendLine(texto);
+        }
+
+        void Visitar(Element elemento, int nivel)
+        {
+            if (elemento is VisualElement visual && !visual.IsVisible)
+            {
+                return;
+            }
+            var toque = Toque(elemento as View);
+            switch (elemento)
+            {
+                case Label label:
+                    var texto = label.FormattedText?.ToString() ?? label.Text;
+                    if (!string.IsNullOrWhiteSpace(texto) || toque != null)
+                    {
+                        Linea(nivel, texto, toque);
+                    }
+                    return;
+                case Entry entry:
+                    Linea(nivel, $"entry {entry.Placeholder}: {(entry.IsPassword && !string.IsNullOrEmpty(entry.Text) ? "****" : entry.Text)}",
+                          new Control { Escribir = t => { entry.Text = t; ((IEntryController)entry).SendCompleted(); } });
+                    return;
+                case Editor editor:
+                    Linea(nivel, $"editor {editor.Placeholder}: {editor.Text}", new Control { Escribir = t => { editor.Text = t; ((IEditorController)editor).SendCompleted(); } });
+                    return;
+                case SearchBar busqueda:
+                    Linea(nivel, $"search {busqueda.Placeholder}: {busqueda.Text}",
+                          new Control { Escribir = t => { busqueda.Text = t; ((ISearchBarController)busqueda).OnSearchButtonPressed(); } });
+                    return;
+                case Button boton:
+                    Linea(nivel, $"button {boton.Text}{Desactivado(boton)}", new Control { Tocar = () => ((IButtonController)boton).SendClicked() });
+                    return;
+                case ImageButton imagen:
+                    Linea(nivel, $"image button {Imagen(imagen.Source)}{Desactivado(imagen)}", new Control { Tocar = () => ((IButtonController)imagen).SendClicked() });
+                    return;
+                case Switch interruptor:
+                    Linea(nivel, $"switch {(interruptor.IsToggled ? "on" : "off")}{Desactivado(interruptor)}", new Control { Tocar = () => interruptor.IsToggled = !interruptor.IsToggled });
+                    return;
+                case CheckBox casilla:
+                    Linea(nivel, $"check {(casilla.IsChecked ? "[x]" : "[ ]")}", new Control { Tocar = () => casilla.IsChecked = !casilla.IsChecked });
+                    return;
+                case RadioButton radio:
+                    Linea(nivel, $"radio {(radio.IsChecked ? "(o)" : "( )")} {radio.Content}", new Control { Tocar = () => radio.IsChecked = true });
+                    return;
+                case Picker picker:
+                    var opciones = picker.Items.Count > 0 ? picker.Items.Cast<object>().ToList() : (picker.ItemsSource?.Cast<object>().ToList() ?? new List<object>());
+                    Linea(nivel, $"picker {picker.Title}: {picker.SelectedItem} ({string.Join(" | ", opciones.Select((o, i) => $"{i} {Mostrar(picker, o)}"))})",
+                          new Control { Elegir = i => picker.SelectedIndex = i });
+                    return;
+                case DatePicker fecha:
+                    Linea(nivel, $"date {fecha.Date:yyyy-MM-dd}", new Control { Escribir = t => fecha.Date = DateTime.Parse(t, CultureInfo.InvariantCulture) });
+                    return;
+                case TimePicker hora:
+                    Linea(nivel, $"time {hora.Time}", new Control { Escribir = t => hora.Time = TimeSpan.Parse(t, CultureInfo.InvariantCulture) });
+                    return;
+                case ListView lista:
+                    VisitarLista(lista, nivel);
+                    return;
+                case CollectionView coleccion:
+                    VisitarColeccion(coleccion, nivel);
+                    return;
+            }
+            if (toque != null)
+            {
+                Linea(nivel, "tap: " + Resumen(elemento), toque);
+                return;
+            }
+            foreach (var hijo in ((IElementController)elemento).LogicalChildren.ToList())
+            {
+                Visitar(hijo, nivel);
+            }
+        }
+
+        static string Imagen(ImageSource imagen) => (imagen as FileImageSource)?.File ?? "(image)";
+
+        static string Desactivado(VisualElement elemento) => elemento.IsEnabled ? string.Empty : " (disabled)";
+
+        static string Mostrar(Picker picker, object item)
+        {
+            return picker.ItemDisplayBinding is Binding binding && item != null
+                ? item.GetType().GetProperty(binding.Path)?.GetValue(item)?.ToString()
+                : item?.ToString();
+        }
+
+        static Control Toque(View vista)
+        {
+            var gesto = vista?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
+            return gesto == null ? null : new Control { Tocar = () => gesto.SendTapped(vista) };
+        }
+
+        /// <summary>The texts of an element on one line, as a person reads a cell or a tappable frame.</summary>
+        static string Resumen(Element elemento)
+        {
+            var textos = new List<string>();
+            Recoger(elemento, textos);
+            return string.Join(" · ", textos);
+        }
+
+        static void Recoger(Element elemento, List<string> textos)
+        {
+            if (elemento is VisualElement visual && !visual.IsVisible)
+            {
+                return;
+            }
+            switch (elemento)
+            {
+                case TextCell celda:
+                    textos.Add(celda.Text);
+                    textos.Add(celda.Detail);
+                    return;
+                case ViewCell celda:
+                    Recoger(celda.View, textos);
+                    return;
+                case Label label:
+                    textos.Add(label.FormattedText?.ToString() ?? label.Text);
+                    return;
+                case Entry entry:
+                    textos.Add(entry.Text);
+                    return;
+                case Button boton:
+                    textos.Add(boton.Text);
+                    return;
+                case Switch interruptor:
+                    textos.Add(interruptor.IsToggled ? "on" : "off");
+                    return;
+            }
+            if (elemento != null)
+            {
+                foreach (var hijo in ((IElementController)elemento).LogicalChildren.ToList())
+                {
+                    Recoger(hijo, textos);
+                }
+            }
+            textos.RemoveAll(string.IsNullOrWhiteSpace);
+        }
+
+        static Element Crear(DataTemplate plantilla, object item, BindableObject contenedor)
+        {
+            if (plantilla is DataTemplateSelector selector)
+            {
+                plantilla = selector.SelectTemplate(item, contenedor);
+            }
+            var contenido = plantilla?.CreateContent() as Element;
+            if (contenido == null)
+            {
+                return new Label { Text = item?.ToString() };
+            }
+            contenido.BindingContext = item;
+            return contenido;
+        }
+
+        void VisitarLista(ListView lista, int nivel)
+        {
+            var items = (lista.ItemsSource ?? new object[0]).Cast<object>().ToList();
+            Linea(nivel, $"list ({items.Count})", new Control
+            {
+                Elegir = i =>
+                {
+                    lista.SelectedItem = items[i];
+                    lista.NotifyRowTapped(i, null);
+                }
+            });
+            for (var i = 0; i < items.Count; i++)
+            {
+                _texto.Append(new string(' ', nivel * 2 + 4)).Append(i).Append(": ").AppendLine(Resumen(Crear(lista.ItemTemplate, items[i], lista)));
+            }
+        }
+
+        void VisitarColeccion(CollectionView coleccion, int nivel)
+        {
+            var items = (coleccion.ItemsSource ?? new object[0]).Cast<object>().ToList();
+            Linea(nivel, $"list ({items.Count})", new Control { Elegir = i => coleccion.SelectedItem = items[i] });
+            for (var i = 0; i < items.Count; i++)
+            {
+                _texto.Append(new string(' ', nivel * 2 + 4)).Append(i).Append(": ").AppendLine(Resumen(Crear(coleccion.ItemTemplate, items[i], coleccion)));
+            }
+        }
+
+        /// <summary>Runs one typed command; false for quit.</summary>
+        public bool Ejecutar(string linea)
+        {
+            var partes = (linea ?? "quit").Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+            if (partes.Length == 0)
+            {
+                return true;
+            }
+            try
+            {
+                switch (partes[0])
+                {
+                    case "quit":
+                        return false;
+                    case "back":
+                        Atras();
+                        break;
+                    case "answer":
+                        Responder(partes.Length > 1 ? linea.Trim().Substring(7).Trim() : string.Empty);
+                        break;
+                    case "tap":
+                        Numero(partes).Tocar?.Invoke();
+                        break;
+                    case "type":
+                        Numero(partes).Escribir?.Invoke(partes.Length > 2 ? partes[2] : string.Empty);
+                        break;
+                    case "pick":
+                    case "item":
+                        Numero(partes).Elegir?.Invoke(int.Parse(partes[2]));
+                        break;
+                    default:
+                        Console.WriteLine(Ayuda);
+                        break;
+                }
+            }
+            catch (Exception ex) when (ex is FormatException || ex is IndexOutOfRangeException || ex is ArgumentOutOfRangeException)
+            {
+                Console.WriteLine(Ayuda);
+            }
+            return true;
+        }
+
+        Control Numero(string[] partes) => _controles[int.Parse(partes[1]) - 1];
+
+        void Responder(string respuesta)
+        {
+            if (_alerta != null)
+            {
+                var alerta = _alerta;
+                _alerta = null;
+                alerta.SetResult(respuesta == "yes" || respuesta == alerta.Accept);
+            }
+            else if (_opciones != null)
+            {
+                var opciones = _opciones;
+                _opciones = null;
+                opciones.SetResult(respuesta == "no" ? opciones.Cancel : respuesta);
+            }
+            else if (_pregunta != null)
+            {
+                var pregunta = _pregunta;
+                _pregunta = null;
+                pregunta.SetResult(respuesta == "no" ? null : respuesta);
+            }
+        }
+
+        static void Atras()
+        {
+            var principal = Application.Current.MainPage;
+            var modal = principal.Navigation.ModalStack.LastOrDefault();
+            if (modal != null)
+            {
+                if (!modal.SendBackButtonPressed())
+                {
+                    principal.Navigation.PopModalAsync();
+                }
+                return;
+            }
+            principal.SendBackButtonPressed();
+        }
+    }
+}
