@@ -306,11 +306,8 @@ namespace EntradaUva.Host
             var items = (lista.ItemsSource ?? new object[0]).Cast<object>().ToList();
             Linea(nivel, $"list ({items.Count})", new Control
             {
-                Elegir = i =>
-                {
-                    lista.SelectedItem = items[i];
-                    lista.NotifyRowTapped(i, null);
-                }
+                // As a platform does: the tap selects the row and raises ItemTapped.
+                Elegir = i => lista.NotifyRowTapped(i, null)
             });
             for (var i = 0; i < items.Count; i++)
             {
