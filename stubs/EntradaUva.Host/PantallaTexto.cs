@@ -96,7 +96,8 @@ namespace EntradaUva.Host
             Mostrada(principal, new HashSet<Page>());
             var pagina = PaginaActual();
             _texto.AppendLine("==== " + (pagina?.Title ?? pagina?.GetType().Name ?? "(no page)") + (_ocupado ? "   [busy]" : string.Empty));
-            if (principal is TabbedPage pestanas)
+            var pestanas = Pestanas(pagina);
+            if (pestanas != null)
             {
                 foreach (var pestana in pestanas.Children)
                 {
@@ -133,6 +134,15 @@ namespace EntradaUva.Host
                 _texto.AppendLine($"!!!! {_pregunta.Title}: {_pregunta.Message}   [answer text, answer no = {_pregunta.Cancel}]");
             }
             return _texto.ToString();
+        }
+
+        static TabbedPage Pestanas(Element pagina)
+        {
+            while (pagina != null && !(pagina is TabbedPage))
+            {
+                pagina = pagina.Parent;
+            }
+            return (TabbedPage)pagina;
         }
 
         static Page Menu(Page principal)
@@ -223,7 +233,30 @@ namespace EntradaUva.Host
             }
         }
 
-        static string Imagen(ImageSource imagen) => (imagen as FileImageSource)?.File ?? "(image)";
+        /// <summary>
+        /// The image's name: a file, or the embedded resource an ImageSource.FromResource stream reads
+        /// (the name its stream delegate keeps), so that a person can tell a save icon from a delete one.
+        /// </summary>
+        static string Imagen(ImageSource imagen)
+        {
+            if (imagen is FileImageSource fichero)
+            {
+                return fichero.File;
+            }
+            var recurso = Recurso((imagen as StreamImageSource)?.Stream, 3);
+            return recurso == null ? "(image)" : "(" + System.IO.Path.GetFileNameWithoutExtension(recurso).Split('.').Last() + ")";
+        }
+
+        static string Recurso(Delegate lectura, int niveles)
+        {
+            var destino = lectura?.Target;
+            if (destino == null || niveles == 0)
+            {
+                return null;
+            }
+            var campos = destino.GetType().GetFields().Select(f => f.GetValue(destino)).ToList();
+            return campos.OfType<string>().FirstOrDefault() ?? campos.OfType<Delegate>().Select(d => Recurso(d, niveles - 1)).FirstOrDefault(r => r != null);
+        }
 
         static string Desactivado(VisualElement elemento) => elemento.IsEnabled ? string.Empty : " (disabled)";
 

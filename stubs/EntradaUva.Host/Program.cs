@@ -42,6 +42,11 @@ namespace EntradaUva.Host
 
             hilo.Invocar(() => new App().SendStart());
 
+            // The app also changes what is shown from worker threads: look at the screen again
+            // every quarter of a second as well as after each turn of the main thread.
+            using (new Timer(_ => hilo.Invocar(() => { }), null, 250, 250))
+            {
+
             new Thread(() =>
             {
                 string linea;
@@ -69,17 +74,18 @@ namespace EntradaUva.Host
                 while (linea != null);
             }) { IsBackground = true }.Start();
 
-            hilo.Run(() =>
-            {
-                var texto = pantalla.Pintar();
-                if (texto != ultima)
+                hilo.Run(() =>
                 {
-                    ultima = texto;
-                    cambio = DateTime.UtcNow;
-                    Console.Write(texto);
-                    Console.Write("> ");
-                }
-            });
+                    var texto = pantalla.Pintar();
+                    if (texto != ultima)
+                    {
+                        ultima = texto;
+                        cambio = DateTime.UtcNow;
+                        Console.Write(texto);
+                        Console.Write("> ");
+                    }
+                });
+            }
         }
     }
 }

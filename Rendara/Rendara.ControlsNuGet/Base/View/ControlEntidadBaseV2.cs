@@ -1,3 +1,4 @@
+using System.Reflection;
 using System;
 using System.Threading.Tasks;
 using Rendara.XamarinLogBase;
@@ -158,13 +159,28 @@ namespace Rendara.ControlsNuGet.Base.View
             ((ControlEntidadBaseV2)bindable).Mostrar();
         }
 
+        static string TextoEntidad(object entidad)
+        {
+            for (var tipo = entidad.GetType(); tipo != null; tipo = tipo.BaseType)
+            {
+                var propiedad = tipo.GetProperty(nameof(BaseItemNubbix.DisplayValue), BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (propiedad != null)
+                {
+                    return propiedad.GetValue(entidad)?.ToString();
+                }
+            }
+            return entidad.ToString();
+        }
+
         void Mostrar()
         {
             if (_valor == null)
             {
                 return;
             }
-            _valor.Text = Entity == null ? TextoPlaceholder : (Entity as BaseItemNubbix)?.DisplayValue ?? Entity.ToString();
+            // Read by name from the entity's own type, as a XAML binding reads it, so that a model
+            // that declares its own DisplayValue shows that one.
+            _valor.Text = Entity == null ? TextoPlaceholder : TextoEntidad(Entity);
             _quitar.IsVisible = Entity != null && AllowRemove && Enabled;
         }
     }
