@@ -108,7 +108,13 @@ namespace EntradaUva.Host
             if (pagina != null)
             {
                 Visitar(pagina, 0);
-                foreach (var item in pagina.ToolbarItems)
+                // A tab or a page in a navigation shows its own toolbar and those of the pages around it.
+                var conBarra = new List<Page>();
+                for (Element actual = pagina; actual is Page p; actual = actual.Parent)
+                {
+                    conBarra.Add(p);
+                }
+                foreach (var item in conBarra.SelectMany(p => p.ToolbarItems))
                 {
                     var ti = item;
                     Linea(0, $"toolbar: {ti.Text ?? Imagen(ti.IconImageSource)}", new Control { Tocar = () => ((IMenuItemController)ti).Activate() });
