@@ -103,5 +103,35 @@ namespace EntradaUva.Tests.Web
             Assert.NotEqual(0, guardado.Id);
             Assert.Equal(12480, (await WebService.GetNotaCompraByIdTurno(turno.Id)).Ticket.Bruto);
         }
+
+        [Fact]
+        public async Task ALaterSynchronisationUpdatesTheStoredRowsInPlace()
+        {
+            await ServidorPruebas.Preparar();
+            var sqlite = BaseDatosPruebas.SqliteService;
+            await sqlite.DeleteAllAsync<Almacen>(false);
+            Assert.True(await new SincronizadorAlmacen().SincronizaItemsAsync(true));
+            var antes = (await sqlite.GetItemsAsync<Almacen>()).OrderBy(a => a.IdNubbix).ToList();
+            antes[0].IdNubbix = null;
+            await sqlite.SaveItemAsync(antes[0]);
+
+            Assert.True(await new SincronizadorAlmacen().SincronizaItemsAsync(false));
+
+            // The row still matched by its server id keeps its local id; the unmatched one is added again.
+            var despues = await sqlite.GetItemsAsync<Almacen>();
+            Assert.Equal(antes.Count + 1, despues.Count);
+            Assert.Equal(antes[1].Id, despues.Single(a => a.IdNubbix == antes[1].IdNubbix).Id);
+        }
+
+        [Fact]
+        public async Task AFailedDeviceReadGivesZeroAndAFailedSaveThrows()
+        {
+            await ServidorPruebas.Preparar();
+
+            // The device reads (GetServiceBaseV3 with false, false) report a failure as a reading of 0,
+            // which the stations show as "no weight"; a save lets the error reach the screen's catch.
+            Assert.Equal(0, await WebService.GetPeso(new Uri("http://127.0.0.1:9/")));
+            await Assert.ThrowsAnyAsync<Exception>(() => WebService.GetTurno(-1));
+        }
     }
 }
