@@ -208,7 +208,7 @@ namespace EntradaUva.Host
                     Linea(nivel, $"check {(casilla.IsChecked ? "[x]" : "[ ]")}", new Control { Tocar = () => casilla.IsChecked = !casilla.IsChecked });
                     return;
                 case RadioButton radio:
-                    Linea(nivel, $"radio {(radio.IsChecked ? "(o)" : "( )")} {radio.Content}", new Control { Tocar = () => radio.IsChecked = true });
+                    Linea(nivel, $"radio {(radio.IsChecked ? "(o)" : "( )")} {(radio.Content is View contenido ? Resumen(contenido) : radio.Content)}", new Control { Tocar = () => radio.IsChecked = true });
                     return;
                 case Picker picker:
                     var opciones = picker.Items.Count > 0 ? picker.Items.Cast<object>().ToList() : (picker.ItemsSource?.Cast<object>().ToList() ?? new List<object>());
