@@ -211,8 +211,10 @@ namespace EntradaUva.Host
                     Linea(nivel, $"radio {(radio.IsChecked ? "(o)" : "( )")} {(radio.Content is View contenido ? Resumen(contenido) : radio.Content)}", new Control { Tocar = () => radio.IsChecked = true });
                     return;
                 case Picker picker:
-                    var opciones = picker.Items.Count > 0 ? picker.Items.Cast<object>().ToList() : (picker.ItemsSource?.Cast<object>().ToList() ?? new List<object>());
-                    Linea(nivel, $"picker {picker.Title}: {picker.SelectedItem} ({string.Join(" | ", opciones.Select((o, i) => $"{i} {Mostrar(picker, o)}"))})",
+                    // Xamarin.Forms fills Items with the display texts of ItemsSource (ItemDisplayBinding).
+                    var opciones = picker.Items.ToList();
+                    var elegida = picker.SelectedIndex >= 0 && picker.SelectedIndex < opciones.Count ? opciones[picker.SelectedIndex] : string.Empty;
+                    Linea(nivel, $"picker {picker.Title}: {elegida} ({string.Join(" | ", opciones.Select((o, i) => $"{i} {o}"))})",
                           new Control { Elegir = i => picker.SelectedIndex = i });
                     return;
                 case DatePicker fecha:
@@ -265,13 +267,6 @@ namespace EntradaUva.Host
         }
 
         static string Desactivado(VisualElement elemento) => elemento.IsEnabled ? string.Empty : " (disabled)";
-
-        static string Mostrar(Picker picker, object item)
-        {
-            return picker.ItemDisplayBinding is Binding binding && item != null
-                ? item.GetType().GetProperty(binding.Path)?.GetValue(item)?.ToString()
-                : item?.ToString();
-        }
 
         static Control Toque(View vista)
         {
