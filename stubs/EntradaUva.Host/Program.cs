@@ -3,8 +3,10 @@
 // app's pages as text and takes typed commands as touches. See README, "Start".
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using EntradaUva.Services.Print;
+using MonoAndroidStandIn;
 using Rendara.XamarinBluetoohAndroid.Servicios;
 using Rendara.XamarinBluetoohBase;
 using Rendara.XamarinSqliteBase;
@@ -74,8 +76,16 @@ namespace EntradaUva.Host
                 while (linea != null);
             }) { IsBackground = true }.Start();
 
+                var impresas = 0;
                 hilo.Run(() =>
                 {
+                    // What reaches the Bluetooth printer stand-in is shown as the paper would show it.
+                    var llamadas = RecordingPrinter.Calls;
+                    foreach (var linea in llamadas.Skip(impresas).SelectMany(l => l.Arguments.OfType<string>()))
+                    {
+                        Console.WriteLine("[printer] " + linea.TrimEnd());
+                    }
+                    impresas = llamadas.Count;
                     var texto = pantalla.Pintar();
                     if (texto != ultima)
                     {
