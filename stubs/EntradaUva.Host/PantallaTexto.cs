@@ -279,7 +279,7 @@ namespace EntradaUva.Host
         {
             var textos = new List<string>();
             Recoger(elemento, textos);
-            return string.Join(" · ", textos);
+            return string.Join(" · ", textos.Where(t => !string.IsNullOrWhiteSpace(t)));
         }
 
         static void Recoger(Element elemento, List<string> textos)
@@ -317,7 +317,6 @@ namespace EntradaUva.Host
                     Recoger(hijo, textos);
                 }
             }
-            textos.RemoveAll(string.IsNullOrWhiteSpace);
         }
 
         static Element Crear(DataTemplate plantilla, object item, BindableObject contenedor)
