@@ -1,4 +1,5 @@
 using Rendara.CalculoValoracionesBase;
+using Xamarin.CommunityToolkit.UI.Views.Options;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

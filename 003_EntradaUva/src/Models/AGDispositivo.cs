@@ -9,6 +9,7 @@ using System.Net.Http;
 using Xamarin.Forms;
 using Rendara.XamarinLogBase;
 using System.Net.Http.Headers;
+using Plugin.Multilingual;
 
 namespace EntradaUva.Models
 {

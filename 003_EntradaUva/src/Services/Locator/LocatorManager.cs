@@ -24,6 +24,7 @@ using EntradaUva.Services.CalculoValoraciones;
 using EntradaUva.Services.Impresion.ImpresionDirecta;
 using EntradaUva.Services.Impresion.ImpresionRazor;
 using EntradaUva.Services.Menu;
+using EntradaUva.Services.Navigator;
 using EntradaUva.Services.Qr;
 using EntradaUva.Services.SqliteCreatorService;
 using EntradaUva.Services.WebService;

@@ -15,6 +15,7 @@ using Rendara.ControlsNuGet.Model;
 using Rendara.XamarinServiciosWebBase;
 using Xamarin.Forms;
 using Rendara.XamarinNavigationServiceBase;
+using EntradaUva.Views.Descargas;
 
 namespace EntradaUva.Services.Menu
 {

@@ -1,7 +1,9 @@
 using Rendara.Sincronizador;
+using Rendara.XamarinNavigationServiceBase;
 using EntradaUva.Helpers;
 using EntradaUva.Models;
 using EntradaUva.Services.ApiRest;
+using EntradaUva.ViewModels;
 using Xamarin.Forms;
 
 namespace EntradaUva.Services.Sincronizador

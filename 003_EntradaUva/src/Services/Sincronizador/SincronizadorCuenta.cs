@@ -1,4 +1,5 @@
 using Rendara.Sincronizador;
+using Rendara.XamarinNavigationServiceBase;
 using Rendara.XamarinSqliteBase.Model;
 using Rendara.XamarinViewModelsBase;
 using EntradaUva.Adapter;
@@ -7,6 +8,7 @@ using EntradaUva.Models;
 using EntradaUva.Models.Enumerados;
 using EntradaUva.Services.ApiRest;
 using EntradaUva.Services.WebService;
+using EntradaUva.ViewModels;
 using MoreLinq;
 using Newtonsoft.Json;
 using SQLite;

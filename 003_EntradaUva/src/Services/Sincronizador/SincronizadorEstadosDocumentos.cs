@@ -1,8 +1,10 @@
 using Rendara.Sincronizador;
+using Rendara.XamarinNavigationServiceBase;
 using Rendara.XamarinServiciosWebBase;
 using EntradaUva.Helpers;
 using EntradaUva.Models;
 using EntradaUva.Services.ApiRest;
+using EntradaUva.ViewModels;
 using Xamarin.Forms;
 
 namespace EntradaUva.Services.Sincronizador

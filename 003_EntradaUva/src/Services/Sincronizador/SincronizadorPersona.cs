@@ -1,8 +1,10 @@
 using Rendara.Sincronizador;
+using Rendara.XamarinNavigationServiceBase;
 using EntradaUva.Adapter;
 using EntradaUva.Helpers;
 using EntradaUva.Models;
 using EntradaUva.Services.ApiRest;
+using EntradaUva.ViewModels;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 
