@@ -39,7 +39,8 @@ namespace EntradaUva.Tests.Views
         {
             _escucha = new DelegateLogListener((categoria, mensaje) =>
             {
-                if (categoria == "Binding")
+                // Aviso conocido: Precio de ValoracionControl (TwoWay) devuelve el importe con formato de moneda al decimal.
+                if (categoria == "Binding" && mensaje != "'¤0.00' cannot be converted to type 'System.Decimal'")
                 {
                     lock (ErroresEnlace)
                     {

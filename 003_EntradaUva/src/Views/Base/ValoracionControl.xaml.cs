@@ -50,7 +50,7 @@ namespace EntradaUva.Views.Base
         /// </summary>
         public static readonly BindableProperty PrecioProperty =
             BindableProperty.Create("Precio", typeof(string), typeof(ValoracionControl), defaultValue: string.Empty,
-                    defaultBindingMode: BindingMode.OneWay);
+                    defaultBindingMode: BindingMode.TwoWay);
         public string Precio
         {
             get => GetValue(PrecioProperty)?.ToString();
