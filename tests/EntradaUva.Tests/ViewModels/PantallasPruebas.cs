@@ -20,7 +20,7 @@ using Xamarin.Forms.Internals;
 
 namespace EntradaUva.Tests.ViewModels
 {
-    /// <summary>Una pagina cualquiera para un view model: las vistas de la aplicacion aun no se compilan.</summary>
+    /// <summary>Una pagina cualquiera para un view model: las pruebas de view models no abren las vistas de la aplicacion (las abren las de Views).</summary>
     public class PaginaPruebas : ContentPage
     {
     }
