@@ -48,33 +48,32 @@ namespace EntradaUva.Host
             // every quarter of a second as well as after each turn of the main thread.
             using (new Timer(_ => hilo.Invocar(() => { }), null, 250, 250))
             {
-
-            new Thread(() =>
-            {
-                string linea;
-                do
+                new Thread(() =>
                 {
-                    while ((DateTime.UtcNow - cambio).TotalMilliseconds < PausaMs)
+                    string linea;
+                    do
                     {
-                        Thread.Sleep(50);
+                        while ((DateTime.UtcNow - cambio).TotalMilliseconds < PausaMs)
+                        {
+                            Thread.Sleep(50);
+                        }
+                        linea = Console.ReadLine();
+                        var leida = linea;
+                        cambio = DateTime.UtcNow;
+                        hilo.Invocar(() =>
+                        {
+                            if (leida != null)
+                            {
+                                Console.WriteLine(leida);
+                            }
+                            if (!pantalla.Ejecutar(leida))
+                            {
+                                hilo.Terminar();
+                            }
+                        });
                     }
-                    linea = Console.ReadLine();
-                    var leida = linea;
-                    cambio = DateTime.UtcNow;
-                    hilo.Invocar(() =>
-                    {
-                        if (leida != null)
-                        {
-                            Console.WriteLine(leida);
-                        }
-                        if (!pantalla.Ejecutar(leida))
-                        {
-                            hilo.Terminar();
-                        }
-                    });
-                }
-                while (linea != null);
-            }) { IsBackground = true }.Start();
+                    while (linea != null);
+                }) { IsBackground = true }.Start();
 
                 var impresas = 0;
                 hilo.Run(() =>
