@@ -2,18 +2,21 @@
 // each control, and passes typed commands to the controls as a touch would.
 using System;
 using System.Collections;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using ZXing.Net.Mobile.Forms;
 
 namespace EntradaUva.Host
 {
     public class PantallaTexto
     {
-        public const string Ayuda = "commands: tap N | type N text | pick N i | item N i | back | answer yes|no|option|text | quit";
+        public const string Ayuda = "commands: tap N | type N text | pick N i | item N i | scan text | back | answer yes|no|option|text | quit";
 
         /// <summary>What a number on the screen does for each command.</summary>
         class Control
@@ -25,24 +28,25 @@ namespace EntradaUva.Host
 
         readonly List<Control> _controles = new List<Control>();
         readonly StringBuilder _texto = new StringBuilder();
-        AlertArguments _alerta;
+        /// <summary>The alerts not yet answered, oldest first.</summary>
+        readonly ConcurrentQueue<AlertArguments> _alertas = new ConcurrentQueue<AlertArguments>();
         ActionSheetArguments _opciones;
         PromptArguments _pregunta;
         bool _ocupado;
 
         public PantallaTexto()
         {
-            MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (p, a) => _alerta = a);
+            MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (p, a) => _alertas.Enqueue(a));
             MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName, (p, a) => _opciones = a);
             MessagingCenter.Subscribe<Page, PromptArguments>(this, Page.PromptSignalName, (p, a) => _pregunta = a);
             MessagingCenter.Subscribe<Page, bool>(this, Page.BusySetSignalName, (p, b) => _ocupado = b);
         }
 
-        /// <summary>The page a person would see: the top modal page or popup, else the main page's current one.</summary>
+        /// <summary>The page a person would see: the top popup, else the top modal page, else the main page's current one.</summary>
         public static Page PaginaActual()
         {
             var principal = Application.Current?.MainPage;
-            return Visible(principal?.Navigation.ModalStack.LastOrDefault() ?? principal);
+            return PopupNavigation.Instance.PopupStack.LastOrDefault() ?? Visible(principal?.Navigation.ModalStack.LastOrDefault() ?? principal);
         }
 
         static Page Visible(Page pagina)
@@ -93,7 +97,9 @@ namespace EntradaUva.Host
             _controles.Clear();
             _texto.Clear();
             var principal = Application.Current?.MainPage;
-            Mostrada(principal, new HashSet<Page>());
+            var vistas = new HashSet<Page>();
+            Mostrada(principal, vistas);
+            PopupNavigation.Instance.PopupStack.ToList().ForEach(p => Mostrada(p, vistas));
             var pagina = PaginaActual();
             _texto.AppendLine("==== " + (pagina?.Title ?? pagina?.GetType().Name ?? "(no page)") + (_ocupado ? "   [busy]" : string.Empty));
             var pestanas = Pestanas(pagina);
@@ -126,9 +132,9 @@ namespace EntradaUva.Host
                 _texto.AppendLine("---- menu: " + (menu.Title ?? string.Empty));
                 Visitar(menu, 1);
             }
-            if (_alerta != null)
+            foreach (var alerta in _alertas)
             {
-                _texto.AppendLine($"!!!! {_alerta.Title}: {_alerta.Message}   [answer yes = {_alerta.Accept ?? "-"}, answer no = {_alerta.Cancel}]");
+                _texto.AppendLine($"!!!! {alerta.Title}: {alerta.Message}   [answer yes = {alerta.Accept ?? "-"}, answer no = {alerta.Cancel}]");
             }
             if (_opciones != null)
             {
@@ -351,10 +357,26 @@ namespace EntradaUva.Host
         void VisitarColeccion(CollectionView coleccion, int nivel)
         {
             var items = (coleccion.ItemsSource ?? new object[0]).Cast<object>().ToList();
-            Linea(nivel, $"list ({items.Count})", new Control { Elegir = i => coleccion.SelectedItem = items[i] });
+            var varios = coleccion.SelectionMode == SelectionMode.Multiple;
+            Linea(nivel, $"list ({items.Count}){(varios ? " multiple" : string.Empty)}", new Control
+            {
+                // As a tap does: in a multiple selection it adds the item to SelectedItems, or removes it when it is there.
+                Elegir = i =>
+                {
+                    if (!varios)
+                    {
+                        coleccion.SelectedItem = items[i];
+                    }
+                    else if (!coleccion.SelectedItems.Remove(items[i]))
+                    {
+                        coleccion.SelectedItems.Add(items[i]);
+                    }
+                }
+            });
             for (var i = 0; i < items.Count; i++)
             {
-                _texto.Append(new string(' ', nivel * 2 + 4)).Append(i).Append(": ").AppendLine(Resumen(Crear(coleccion.ItemTemplate, items[i], coleccion)));
+                var marca = varios && coleccion.SelectedItems.Contains(items[i]) ? " (selected)" : string.Empty;
+                _texto.Append(new string(' ', nivel * 2 + 4)).Append(i).Append(": ").Append(Resumen(Crear(coleccion.ItemTemplate, items[i], coleccion))).AppendLine(marca);
             }
         }
 
@@ -377,6 +399,9 @@ namespace EntradaUva.Host
                         break;
                     case "answer":
                         Responder(partes.Length > 1 ? linea.Trim().Substring(7).Trim() : string.Empty);
+                        break;
+                    case "scan":
+                        Escanear(partes.Length > 1 ? linea.Trim().Substring(5).Trim() : string.Empty);
                         break;
                     case "tap":
                         Numero(partes).Tocar?.Invoke();
@@ -404,10 +429,8 @@ namespace EntradaUva.Host
 
         void Responder(string respuesta)
         {
-            if (_alerta != null)
+            if (_alertas.TryDequeue(out var alerta))
             {
-                var alerta = _alerta;
-                _alerta = null;
                 alerta.SetResult(respuesta == "yes" || respuesta == alerta.Accept);
             }
             else if (_opciones != null)
@@ -424,8 +447,32 @@ namespace EntradaUva.Host
             }
         }
 
+        /// <summary>The phone's camera: the text of a code comes before the scanner view of the page shown.</summary>
+        static void Escanear(string texto)
+        {
+            var escaner = Escaner(PaginaActual());
+            if (escaner == null || !escaner.Escanear(texto))
+            {
+                Console.WriteLine("no scanner reading on this page");
+            }
+        }
+
+        static ZXingScannerView Escaner(Element elemento)
+        {
+            return elemento as ZXingScannerView ?? ((IElementController)elemento)?.LogicalChildren.Select(Escaner).FirstOrDefault(e => e != null);
+        }
+
         static void Atras()
         {
+            var popup = PopupNavigation.Instance.PopupStack.LastOrDefault();
+            if (popup != null)
+            {
+                if (!popup.SendBackButtonPressed())
+                {
+                    PopupNavigation.Instance.PopAsync();
+                }
+                return;
+            }
             var principal = Application.Current.MainPage;
             var modal = principal.Navigation.ModalStack.LastOrDefault();
             if (modal != null)

@@ -78,9 +78,9 @@ namespace EntradaUva.Host
                 var impresas = 0;
                 hilo.Run(() =>
                 {
-                    // What reaches the Bluetooth printer stand-in is shown as the paper would show it.
+                    // What reaches the Bluetooth printer stand-in is shown as the paper would show it, line by line.
                     var llamadas = RecordingPrinter.Calls;
-                    foreach (var linea in llamadas.Skip(impresas).SelectMany(l => l.Arguments.OfType<string>()))
+                    foreach (var linea in llamadas.Skip(impresas).SelectMany(l => l.Arguments.OfType<string>()).SelectMany(t => t.TrimEnd().Split('\n')))
                     {
                         Console.WriteLine("[printer] " + linea.TrimEnd());
                     }

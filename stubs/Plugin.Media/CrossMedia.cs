@@ -1,4 +1,5 @@
-// Stands in for Xam.Plugin.Media (not served here): this machine has no camera.
+// Stands in for Xam.Plugin.Media (not served here): the phone has a camera; here the camera is the
+// host's typed command `scan TEXT`, which hands TEXT to the ZXingScannerView on the page shown.
 using System;
 using System.Threading.Tasks;
 using Plugin.Media.Abstractions;
@@ -29,7 +30,7 @@ namespace Plugin.Media
                 return Task.FromResult(true);
             }
 
-            public bool IsCameraAvailable => false;
+            public bool IsCameraAvailable => true;
         }
     }
 }

@@ -1,6 +1,6 @@
 // Stands in for ZXing.Net.Mobile.Forms.ZXingScannerView (package not served here). On a phone the
-// camera feeds it; this machine has no camera, so a run feeds it the text of a code with Escanear,
-// and the view reports it as the camera would: Result, then ScanResultCommand.
+// camera feeds it; here the host's typed command `scan TEXT` (the camera) feeds it TEXT with
+// Escanear, and the view reports it as the camera would: Result, then ScanResultCommand.
 using System.Windows.Input;
 using Xamarin.Forms;
 using ZXing.Mobile;

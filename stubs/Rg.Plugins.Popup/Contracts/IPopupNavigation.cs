@@ -1,4 +1,5 @@
 // Stands in for Rg.Plugins.Popup.Contracts.IPopupNavigation (package not served here).
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using Rg.Plugins.Popup.Pages;
 
@@ -6,6 +7,9 @@ namespace Rg.Plugins.Popup.Contracts
 {
     public interface IPopupNavigation
     {
+        /// <summary>The popups shown, the top one last.</summary>
+        IReadOnlyList<PopupPage> PopupStack { get; }
+
         /// <summary>Shows the popup over the current page.</summary>
         Task PushAsync(PopupPage page, bool animate = true);
 

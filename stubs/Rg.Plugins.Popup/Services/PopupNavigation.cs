@@ -1,11 +1,11 @@
-// Stands in for Rg.Plugins.Popup.Services.PopupNavigation (package not served here): popups are
-// pushed on and popped off the modal stack of the application's main page.
+// Stands in for Rg.Plugins.Popup.Services.PopupNavigation (package not served here): as on a phone,
+// popups are kept on a stack of their own, over the application's pages and apart from
+// Xamarin.Forms' modal stack; the host shows the top one (PopupStack).
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Rg.Plugins.Popup.Contracts;
 using Rg.Plugins.Popup.Pages;
-using Xamarin.Forms;
 
 namespace Rg.Plugins.Popup.Services
 {
@@ -19,7 +19,18 @@ namespace Rg.Plugins.Popup.Services
         {
             private readonly List<PopupPage> _popups = new List<PopupPage>();
 
-            public async Task PushAsync(PopupPage page, bool animate = true)
+            public IReadOnlyList<PopupPage> PopupStack
+            {
+                get
+                {
+                    lock (_popups)
+                    {
+                        return _popups.ToArray();
+                    }
+                }
+            }
+
+            public Task PushAsync(PopupPage page, bool animate = true)
             {
                 if (page == null)
                 {
@@ -30,11 +41,10 @@ namespace Rg.Plugins.Popup.Services
                 {
                     _popups.Add(page);
                 }
-
-                await Application.Current.MainPage.Navigation.PushModalAsync(page, animate);
+                return Task.CompletedTask;
             }
 
-            public async Task PopAsync(bool animate = true)
+            public Task PopAsync(bool animate = true)
             {
                 lock (_popups)
                 {
@@ -44,8 +54,7 @@ namespace Rg.Plugins.Popup.Services
                     }
                     _popups.RemoveAt(_popups.Count - 1);
                 }
-
-                await Application.Current.MainPage.Navigation.PopModalAsync(animate);
+                return Task.CompletedTask;
             }
         }
     }

@@ -15,6 +15,7 @@ using Rendara.XamarinDialogServiceBase;
 using Rendara.XamarinNavigationService;
 using Rendara.XamarinNavigationServiceBase;
 using Rendara.XamarinViewModelsBase;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
@@ -62,10 +63,10 @@ namespace EntradaUva.Tests.ViewModels
             await Navegacion.NavigateToStart();
         }
 
-        /// <summary>El view model de la pagina visible.</summary>
+        /// <summary>El view model de la pagina visible: la del ultimo popup, si lo hay.</summary>
         public static T Visible<T>() where T : class
         {
-            Page pagina = Application.Current.MainPage;
+            Page pagina = (Page)PopupNavigation.Instance.PopupStack.LastOrDefault() ?? Application.Current.MainPage;
             if (pagina.Navigation.ModalStack.Count > 0)
             {
                 pagina = pagina.Navigation.ModalStack[pagina.Navigation.ModalStack.Count - 1];
