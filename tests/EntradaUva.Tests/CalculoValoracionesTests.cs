@@ -36,7 +36,7 @@ namespace EntradaUva.Tests
         }
 
         [Fact]
-        public void ComputesPointsGradeAndPriceFromTheAnalysis()
+        public void CalculaPuntosCalificacionYPrecioDeLaAnalitica()
         {
             var response = Servicio().GetValoracion(Analisis(13.5m, 4.2m), 0.45m);
 
@@ -54,7 +54,7 @@ namespace EntradaUva.Tests
         }
 
         [Fact]
-        public void AnExclusionWorseThanThePointsGradeWinsAndABetterOneIsDropped()
+        public void UnaExclusionPeorQueLaCalificacionPorPuntosGanaYUnaMejorSeDescarta()
         {
             var aTercera = new AGValoracionExclusion { IdAGTipoAnalitica = Acidez, Limite = 4, TipoValoracionExclusion = (short)TiposValoracionExclusion.MayorIgualA, IdAGValoracionCalificacion = Tercera.Id };
             var response = Servicio(new[] { aTercera }).GetValoracion(Analisis(13.5m, 4.2m), 0.45m);
@@ -71,7 +71,7 @@ namespace EntradaUva.Tests
         }
 
         [Fact]
-        public void AMaximumLeavesTheDeliveryUngradedAtTheProductPrice()
+        public void UnMaximoDejaLaEntregaSinCalificacionAlPrecioDelProducto()
         {
             var maximo = new AGValoracionMaximo { IdAGTipoAnalitica = Grado, Minimo = 13, Maximo = 14 };
             var response = Servicio(maximos: new[] { maximo }).GetValoracion(Analisis(13.5m, 4.2m), 0.45m);
@@ -83,7 +83,7 @@ namespace EntradaUva.Tests
         }
 
         [Fact]
-        public void BoundsAreInclusiveAfterRoundingAwayFromZero()
+        public void LosLimitesSonInclusivosTrasRedondearAlejandoseDeCero()
         {
             // 11.995 rounds to 12.00 (not 11.99 by banker's rounding): the 12–15 range holds it.
             Assert.Equal(10, Servicio().GetValoracion(new[] { new KeyValuePair<int, decimal>(Grado, 11.995m) }, 1).Puntos);
@@ -96,7 +96,7 @@ namespace EntradaUva.Tests
         }
 
         [Fact]
-        public void AnUnknownExclusionTypeThrows()
+        public void UnTipoDeExclusionDesconocidoLanzaExcepcion()
         {
             var rara = new AGValoracionExclusion { IdAGTipoAnalitica = Acidez, Limite = 5, TipoValoracionExclusion = 99, IdAGValoracionCalificacion = Tercera.Id };
 

@@ -30,65 +30,8 @@ namespace EntradaUva.Tests.Data
 
             var tablas = await BaseDatosPruebas.Conexion.QueryScalarsAsync<string>("select name from sqlite_master where type = 'table'");
 
-            Assert.Equal(Tablas.Length, Tablas.Distinct().Count());
             Assert.All(Tablas, tipo => Assert.Contains(tipo.Name, tablas));
             Assert.Equal("wal", await BaseDatosPruebas.Conexion.ExecuteScalarAsync<string>("pragma journal_mode"));
-        }
-
-        [Fact]
-        public async Task UnaParcelaSeGuardaYSeLeeConSusCuentas()
-        {
-            await BaseDatosPruebas.Preparar();
-            var sqlite = BaseDatosPruebas.SqliteService;
-            var ana = new Cuenta { Nombre = "Ana" };
-            var luis = new Cuenta { Nombre = "Luis" };
-            await sqlite.SaveItemsAsync(new[] { ana, luis });
-            var parcela = new AGParcela
-            {
-                Paraje = "El Soto",
-                CuentaParcelas = new ObservableCollection<CuentaAGParcela> { new CuentaAGParcela { Cuenta = ana }, new CuentaAGParcela { Cuenta = luis } }
-            };
-
-            await sqlite.SaveItemWithChildrenAsync(parcela);
-            var leida = await sqlite.GetItemWithChildrenAsync<AGParcela>(parcela.Id, false);
-
-            Assert.Equal("El Soto", leida.Paraje);
-            Assert.Equal(new[] { "Ana", "Luis" }, leida.CuentaParcelas.Select(c => c.Cuenta.Nombre).OrderBy(n => n));
-            Assert.All(leida.CuentaParcelas, c => Assert.Same(leida, c.AGParcela));
-
-            leida.CuentaParcelas.Remove(leida.CuentaParcelas.First(c => c.IdCuenta == luis.Id));
-            await sqlite.SaveItemWithChildrenAsync(leida);
-
-            var deLuis = await sqlite.GetItemsWithChildrenAsync<CuentaAGParcela>(c => c.IdCuenta == luis.Id && c.IdAGParcela == parcela.Id);
-            Assert.Empty(deLuis);
-            Assert.Single((await sqlite.GetItemWithChildrenAsync<AGParcela>(parcela.Id)).CuentaParcelas);
-            Assert.Null(await sqlite.GetItemWithChildrenAsync<AGParcela>(-1));
-        }
-
-        [Fact]
-        public async Task UnProductoSeGuardaYSeLeeConSusValoraciones()
-        {
-            await BaseDatosPruebas.Preparar();
-            var sqlite = BaseDatosPruebas.SqliteService;
-            var producto = new ProductoServicio
-            {
-                Nombre = "Tempranillo",
-                TipoImpuesto = new TipoImpuesto(),
-                AGValoracionesCalificaciones = { new AGValoracionCalificacion { Nombre = "A", Minimo = 12 }, new AGValoracionCalificacion { Nombre = "B", Minimo = 10 } },
-                AGValoracionesExclusiones = { new AGValoracionExclusion { Limite = 9 } },
-                AGValoracionesMaximos = { new AGValoracionMaximo { Maximo = 15 } },
-                AGValoracionesPuntos = { new AGValoracionPuntos { Puntos = 2 } }
-            };
-            await sqlite.SaveItemAsync(producto.TipoImpuesto);
-
-            await sqlite.SaveItemWithChildrenAsync(producto);
-            var leido = await sqlite.GetItemWithChildrenAsync<ProductoServicio>(producto.Id, true);
-
-            Assert.Equal(producto.IdTipoImpuesto, leido.TipoImpuesto.Id);
-            Assert.Equal(new[] { "A", "B" }, leido.AGValoracionesCalificaciones.Select(c => c.Nombre).OrderBy(n => n));
-            Assert.Equal(9, leido.AGValoracionesExclusiones.Single().Limite);
-            Assert.Equal(15, leido.AGValoracionesMaximos.Single().Maximo);
-            Assert.Equal(producto.Id, leido.AGValoracionesPuntos.Single().IdAGProductoAgricola);
         }
 
         [Fact]

@@ -15,7 +15,7 @@ namespace EntradaUva.Tests.Host
         /// it; the app starts on the Login page with its three fields and its button.
         /// </summary>
         [Fact]
-        public async Task TheHostStartsTheAppOnTheLoginPage()
+        public async Task ElHostArrancaLaAplicacionEnLaPaginaDeLogin()
         {
             var inicio = new ProcessStartInfo("dotnet", $"\"{ServidorPruebas.Programa("EntradaUva.Host")}\"")
             {

@@ -32,7 +32,7 @@ namespace EntradaUva.Tests.Impresion
         }
 
         [Fact]
-        public async Task ATurnPrintedDirectlyReachesTheBluetoothPrinter()
+        public async Task UnTurnoImpresoDirectamenteLlegaALaImpresoraBluetooth()
         {
             await ImpresionPruebas.Preparar();
             Environment.SetEnvironmentVariable(ImpresionPruebas.DispositivosEmparejados, "Otra impresora," + ImpresionPruebas.Impresora);
@@ -58,7 +58,7 @@ namespace EntradaUva.Tests.Impresion
         }
 
         [Fact]
-        public async Task ATicketPrintedThroughRazorHandsItsFiguresToThePrintService()
+        public async Task UnTicketImpresoConRazorPasaSusCifrasAlServicioDeImpresion()
         {
             await ImpresionPruebas.Preparar();
             await ImpresionPruebas.GuardarOpciones(TiposImpresionEnum.Dispositivo, null);
@@ -105,7 +105,7 @@ namespace EntradaUva.Tests.Impresion
         }
 
         [Fact]
-        public async Task APrinterThatIsNotConnectedPrintsNothingAndRaisesNoError()
+        public async Task UnaImpresoraNoConectadaNoImprimeNadaNiDaError()
         {
             await ImpresionPruebas.Preparar();
             await ImpresionPruebas.GuardarOpciones(TiposImpresionEnum.Directa, ImpresionPruebas.Impresora);
@@ -126,7 +126,7 @@ namespace EntradaUva.Tests.Impresion
         }
 
         [Fact]
-        public async Task WithNoPrinterInTheOptionsThereIsNoDirectPrintService()
+        public async Task SinImpresoraEnLasOpcionesNoHayServicioDeImpresionDirecta()
         {
             await ImpresionPruebas.Preparar();
             await ImpresionPruebas.GuardarOpciones(TiposImpresionEnum.Directa, null);

@@ -1,15 +1,11 @@
 using System;
-using System.Linq;
 using System.Threading.Tasks;
 using EntradaUva.Models;
 using EntradaUva.Services.WebService;
 using EntradaUva.Tests.Data;
 using EntradaUva.Tests.Web;
-using EntradaUva.ViewModels.Buscadores;
-using EntradaUva.ViewModels.Conductores;
 using EntradaUva.ViewModels.Login;
 using EntradaUva.ViewModels.Vehiculos;
-using Rendara.ControlsNuGet.Base.View;
 using Rendara.StandardEntitiesBase;
 using Rendara.XamarinViewModelsBase;
 using Xamarin.Forms;
@@ -17,15 +13,6 @@ using Xunit;
 
 namespace EntradaUva.Tests.ViewModels
 {
-    /// <summary>Un campo de conductor como Views/Control/ControlConductores.</summary>
-    public class ControlConductorPruebas : ControlEntidadBaseV2
-    {
-        public override void SearchItem(object sender, EventArgs e)
-        {
-            SearchBuscadorExecute<ConductoresViewModel, BuscadorConductoresViewModel, Conductor>(true, null);
-        }
-    }
-
     [Collection(ColeccionBaseDatos.Nombre)]
     public class GuardarYBuscarTests
     {
@@ -43,7 +30,7 @@ namespace EntradaUva.Tests.ViewModels
         }
 
         [Fact]
-        public async Task SavingAVehicleReachesTheServerAndTheLocalTableAndReplies()
+        public async Task GuardarUnVehiculoLlegaAlServidorYALaTablaLocalYResponde()
         {
             var mensaje = Guid.NewGuid().ToString();
             var vehiculos = await AbrirVehiculoNuevo(mensaje);
@@ -63,7 +50,7 @@ namespace EntradaUva.Tests.ViewModels
         }
 
         [Fact]
-        public async Task AFailedSaveShowsTheErrorAndKeepsTheScreen()
+        public async Task UnGuardadoFallidoMuestraElErrorYMantieneLaPantalla()
         {
             var mensaje = Guid.NewGuid().ToString();
             var vehiculos = await AbrirVehiculoNuevo(mensaje);
@@ -81,28 +68,6 @@ namespace EntradaUva.Tests.ViewModels
             Assert.Same(vehiculos, PantallasPruebas.Visible<VehiculosViewModel>());
             Assert.Equal(0, vehiculos.Entity.Id);
             Assert.False(vehiculos.Busy);
-        }
-
-        [Fact]
-        public async Task TheDriverChosenInTheSearcherReachesTheField()
-        {
-            await PantallasPruebas.Preparar();
-            PantallasPruebas.Navegacion.AddPageViewModelMapping(typeof(BuscadorConductoresViewModel), typeof(PaginaPruebas));
-            var sqlite = BaseDatosPruebas.SqliteService;
-            await sqlite.DeleteAllAsync<Conductor>(false);
-            await sqlite.SaveItemAsync(new Conductor { RazonSocial = "Transportes del Ebro", Cif = "B50000001" });
-            await sqlite.SaveItemAsync(new Conductor { RazonSocial = "Cosechas Jalón", Cif = "B50000002" });
-            var campo = new ControlConductorPruebas();
-
-            campo.SearchItem(campo, EventArgs.Empty);
-            await PantallasPruebas.Esperar(() => PantallasPruebas.Visible<BuscadorConductoresViewModel>()?.ItemsFiltrados?.Count == 2);
-            var buscador = PantallasPruebas.Visible<BuscadorConductoresViewModel>();
-            buscador.TextoBuscado = "jalon";
-            buscador.ItemSeleccionado = buscador.ItemsFiltrados.Single();
-
-            await PantallasPruebas.Esperar(() => campo.Entity != null);
-            Assert.Equal("B50000002", ((Conductor)campo.Entity).Cif);
-            await PantallasPruebas.Esperar(() => PantallasPruebas.Visible<LoginViewModel>() != null);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace EntradaUva.Tests.ViewModels
     public class LoginViewModelTests
     {
         [Fact]
-        public async Task OnlineLoginReachesTheHomeScreen()
+        public async Task ElLoginConConexionLlegaAlMenuDeInicio()
         {
             await PantallasPruebas.Preparar();
             await BaseDatosPruebas.SqliteService.DeleteAllAsync<Credenciales>(false);
@@ -33,7 +33,7 @@ namespace EntradaUva.Tests.ViewModels
         }
 
         [Fact]
-        public async Task OfflineLoginNeedsTheSavedCredentials()
+        public async Task ElLoginSinConexionNecesitaLasCredencialesGuardadas()
         {
             await PantallasPruebas.Preparar();
             await BaseDatosPruebas.SqliteService.DeleteAllAsync<Credenciales>(false);

@@ -17,7 +17,7 @@ namespace EntradaUva.Tests.Views
     public class VistasTests : VistasPruebas
     {
         [Fact]
-        public async Task EveryMappedViewOpensWithItsViewModelAndItsBindingsResolve()
+        public async Task CadaVistaAsociadaSeAbreConSuViewModelYSusEnlacesSeResuelven()
         {
             var mapa = Mapa.ToList();
             Assert.Equal(41, mapa.Count);
@@ -38,7 +38,7 @@ namespace EntradaUva.Tests.Views
         }
 
         [Fact]
-        public async Task TheDriverFieldOpensItsSearcherAndTakesTheChosenDriver()
+        public async Task ElCampoConductorAbreSuBuscadorYTomaElConductorElegido()
         {
             var sqlite = BaseDatosPruebas.SqliteService;
             await sqlite.DeleteAllAsync<Conductor>(false);

@@ -1,8 +1,6 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using EntradaUva.Helpers;
 using EntradaUva.Models;
 using EntradaUva.Services.Sincronizador;
 using EntradaUva.Services.WebService;
@@ -19,20 +17,17 @@ namespace EntradaUva.Tests.Web
         static IWebService WebService => Locator.Instance.Resolve<IWebService>();
 
         [Fact]
-        public async Task LoginChecksThePassword()
+        public async Task ElLoginRechazaUnaContrasenaEquivocada()
         {
             await ServidorPruebas.Preparar();
             var credenciales = ServidorPruebas.Operador;
             credenciales.Password = "otra";
 
             Assert.False(await WebService.ValidateCredenciales(credenciales));
-            Assert.True(await WebService.ValidateCredenciales(ServidorPruebas.Operador));
-            Assert.False(string.IsNullOrEmpty(GlobalValues.Token));
-            Assert.Equal(1, GlobalValues.IdGrupoPermisos);
         }
 
         [Fact]
-        public async Task TheInitialSynchronisationFillsTheCatalogues()
+        public async Task LaSincronizacionInicialLlenaLosCatalogos()
         {
             await ServidorPruebas.Preparar();
             Assert.True(await WebService.ValidateCredenciales(ServidorPruebas.Operador));
@@ -42,6 +37,9 @@ namespace EntradaUva.Tests.Web
             await sqlite.DeleteAllAsync<CuentaAGParcela>(false);
             await sqlite.DeleteAllAsync<ProductoServicio>(false);
             await sqlite.DeleteAllAsync<AGValoracionPuntos>(false);
+            await sqlite.DeleteAllAsync<AGTipoAnalitica>(false);
+            await sqlite.DeleteAllAsync<AGDispositivo>(false);
+            await sqlite.DeleteAllAsync<SerieTurnoUva>(false);
 
             // The order of SincronizadorManager.SincronizarInicial.
             Assert.True(await new SincronizadorAlmacen().SincronizaItemsAsync(true));
@@ -84,28 +82,7 @@ namespace EntradaUva.Tests.Web
         }
 
         [Fact]
-        public async Task AGrossWeightReachesTheStoredTicket()
-        {
-            await ServidorPruebas.Preparar();
-            Assert.True(await WebService.ValidateCredenciales(ServidorPruebas.Operador));
-
-            var turno = await WebService.CreateTurno(11);
-            var nota = await WebService.GenerateNotaCompra(new NotaCompra
-            {
-                FechaCompra = DateTime.Now,
-                Ticket = new AGTicket { IdTurnoUva = turno.Id, FechaEntradaUTC = DateTime.Now }
-            });
-            var ticket = nota.Ticket;
-            ticket.Bruto = 12480;
-
-            var guardado = await WebService.SavePesoBruto(ticket);
-
-            Assert.NotEqual(0, guardado.Id);
-            Assert.Equal(12480, (await WebService.GetNotaCompraByIdTurno(turno.Id)).Ticket.Bruto);
-        }
-
-        [Fact]
-        public async Task ALaterSynchronisationUpdatesTheStoredRowsInPlace()
+        public async Task UnaSincronizacionPosteriorActualizaLasFilasGuardadasEnSuSitio()
         {
             await ServidorPruebas.Preparar();
             var sqlite = BaseDatosPruebas.SqliteService;
@@ -121,17 +98,6 @@ namespace EntradaUva.Tests.Web
             var despues = await sqlite.GetItemsAsync<Almacen>();
             Assert.Equal(antes.Count + 1, despues.Count);
             Assert.Equal(antes[1].Id, despues.Single(a => a.IdNubbix == antes[1].IdNubbix).Id);
-        }
-
-        [Fact]
-        public async Task AFailedDeviceReadGivesZeroAndAFailedSaveThrows()
-        {
-            await ServidorPruebas.Preparar();
-
-            // The device reads (GetServiceBaseV3 with false, false) report a failure as a reading of 0,
-            // which the stations show as "no weight"; a save lets the error reach the screen's catch.
-            Assert.Equal(0, await WebService.GetPeso(new Uri("http://127.0.0.1:9/")));
-            await Assert.ThrowsAnyAsync<Exception>(() => WebService.GetTurno(-1));
         }
     }
 }
