@@ -141,6 +141,10 @@ namespace EntradaUva.Tests.ViewModels
                 Mostrar(conMenu.Flyout);
                 Mostrar(conMenu.Detail);
             }
+            else if (pagina is TabbedPage pestanas)
+            {
+                pestanas.Children.ForEach(Mostrar);
+            }
         }
 
         static Task Montar()

@@ -50,7 +50,9 @@ namespace EntradaUva.Tests.Views
             }, null, interval, interval);
         }
 
-        public Ticker CreateTicker() => throw new NotSupportedException();
+        /// <summary>Las animaciones (las de AccesoPuestosControl) avanzan cada 16 ms en otro hilo.</summary>
+        public Ticker CreateTicker() => new TickerVistas();
+
         public string GetHash(string input) => throw new NotSupportedException();
         public string GetMD5Hash(string input) => throw new NotSupportedException();
         public Color GetNamedColor(string name) => throw new NotSupportedException();
@@ -59,6 +61,15 @@ namespace EntradaUva.Tests.Views
         public void OpenUriAction(Uri uri) => throw new NotSupportedException();
         public void QuitApplication() => throw new NotSupportedException();
         public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => throw new NotSupportedException();
+    }
+
+    public class TickerVistas : Ticker
+    {
+        Timer _temporizador;
+
+        protected override void EnableTimer() => _temporizador = new Timer(_ => SendSignals(), null, 0, 16);
+
+        protected override void DisableTimer() => _temporizador?.Dispose();
     }
 
     /// <summary>La pantalla: un telefono de 1080 x 1920 pixeles en vertical.</summary>
