@@ -93,7 +93,7 @@ namespace EntradaUva.Tests.ViewModels
             {
                 var principal = Application.Current.MainPage;
                 Mostrar(principal);
-                foreach (var modal in principal.Navigation.ModalStack.ToList())
+                foreach (var modal in principal.Navigation.ModalStack.Concat(PopupNavigation.Instance.PopupStack).ToList())
                 {
                     Mostrar(modal);
                 }

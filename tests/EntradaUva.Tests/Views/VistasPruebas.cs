@@ -9,6 +9,7 @@ using EntradaUva.Services.Locator;
 using EntradaUva.Services.Navigator;
 using EntradaUva.Tests.ViewModels;
 using Rendara.XamarinNavigationService;
+using Rg.Plugins.Popup.Services;
 using Rendara.XamarinNavigationServiceBase;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -102,7 +103,7 @@ namespace EntradaUva.Tests.Views
         protected static Page Visible()
         {
             var principal = Application.Current.MainPage;
-            var pagina = principal.Navigation.ModalStack.LastOrDefault() ?? principal;
+            var pagina = PopupNavigation.Instance.PopupStack.LastOrDefault() ?? principal.Navigation.ModalStack.LastOrDefault() ?? principal;
             return pagina is NavigationPage navegacion ? navegacion.CurrentPage : pagina;
         }
 
