@@ -68,6 +68,7 @@ namespace EntradaUva.Adapter
             target.Nombre = source.Nombre;
             target.Descripcion = source.Descripcion;
             target.Estado = source.Estado;
+            target.FechaAlta = source.FechaAlta;
             target.FechaInactivo = source.FechaInactivo;
             target.Nif = source.Nif;
             target.TipoCuenta = source.TipoCuenta;

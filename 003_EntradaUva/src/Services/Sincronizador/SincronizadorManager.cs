@@ -118,16 +118,16 @@ namespace EntradaUva.Services.Sincronizador
         public async Task SincronizarAutomatica()
         {
             await new SincronizadorAlmacen().SincronizaItemsAsync(false);
-            // Reference entities such as series, payment methods and carriers come before drivers,
-            // people, accounts and plots. Keep this order when adding steps, because later
+            // Reference entities such as series, payment methods and carriers come before people,
+            // drivers, accounts and plots. Keep this order when adding steps, because later
             // entities may rely on earlier ones.
             await new SincronizadorCompraSerie().SincronizaItemsAsync(false);
             await new SincronizadorFormaPago().SincronizaItemsAsync(false);
             await new SincronizadorTipoImpuesto().SincronizaItemsAsync(false);
             await new SincronizadorTransportista().SincronizaItemsAsync(false);
             await new SincronizadorVehiculo().SincronizaItemsAsync(false);
-            await new SincronizadorConductor().SincronizaItemsAsync(false);
             await new SincronizadorPersona().SincronizaItemsAsync(false);
+            await new SincronizadorConductor().SincronizaItemsAsync(false);
             await new SincronizadorSeriesTurnoUva().SincronizaItemsAsync(false);
             await new SincronizadorProducto().SincronizaItemsAsync(false);
             await new SincronizadorCuenta().SincronizaItemsAsync(false);
@@ -143,8 +143,8 @@ namespace EntradaUva.Services.Sincronizador
             await new SincronizadorTipoImpuesto().SincronizaItemsAsync(false);
             await new SincronizadorTransportista().SincronizaItemsAsync(false);
             await new SincronizadorVehiculo().SincronizaItemsAsync(false);
-            await new SincronizadorConductor().SincronizaItemsAsync(false);
             await new SincronizadorPersona().SincronizaItemsAsync(false);
+            await new SincronizadorConductor().SincronizaItemsAsync(false);
             await new SincronizadorSeriesTurnoUva().SincronizaItemsAsync(false);
             // Analytics types are always reloaded in full, even in a manual sync.
             await new SincronizadorAGTipoAnalitica().SincronizaItemsAsync(true);
@@ -170,8 +170,8 @@ namespace EntradaUva.Services.Sincronizador
             await new SincronizadorTipoImpuesto().SincronizaItemsAsync(true);
             await new SincronizadorTransportista().SincronizaItemsAsync(true);
             await new SincronizadorVehiculo().SincronizaItemsAsync(true);
-            await new SincronizadorConductor().SincronizaItemsAsync(true);
             await new SincronizadorPersona().SincronizaItemsAsync(true);
+            await new SincronizadorConductor().SincronizaItemsAsync(true);
             await new SincronizadorSeriesTurnoUva().SincronizaItemsAsync(true);
             await new SincronizadorAGTipoAnalitica().SincronizaItemsAsync(true);
             await new SincronizadorProducto().SincronizaItemsAsync(true);

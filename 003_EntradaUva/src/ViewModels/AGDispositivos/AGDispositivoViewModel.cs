@@ -149,9 +149,9 @@ namespace EntradaUva.ViewModels.AGDispositivos
         protected async override Task PreSaveEntity()
         {
             await base.PreSaveEntity();
-            // Assumes SaveValidation has already rejected a null type; calling this without it
-            // throws on the null selection.
-            Entity.Tipo = (short)SelectedTipoAGDispositivo.Id;
+            // Runs before SaveValidation, so a null type goes through as 0 and the validation
+            // rejects it.
+            Entity.Tipo = (short)(SelectedTipoAGDispositivo?.Id ?? 0);
             Entity.Url = $"{Url}{(DispositivoPorFicheros ? "$ticket$" : string.Empty)}";
         }
 

@@ -102,12 +102,13 @@ namespace EntradaUva.ViewModels.Analizador
                         {
                             foreach (var analitica in listAnalitica)
                             {
+                                var tipoAnalitica = (await _sqliteService.GetItemsAsync<AGTipoAnalitica>(o => o.IdNubbix == analitica.IdParametro))?.FirstOrDefault();
                                 var agAnaliticaValor = new AGAnaliticaValor()
                                 {
-                                    IdTipoAnalitica = analitica.IdParametro,
+                                    IdTipoAnalitica = tipoAnalitica?.Id ?? 0,
                                     ValorNumerico = analitica.Valor,
                                     ValorGenerico = analitica.Valor.ToString(),
-                                    TipoAnalitica = (await _sqliteService.GetItemsAsync<AGTipoAnalitica>(o => o.IdNubbix == analitica.IdParametro))?.FirstOrDefault()
+                                    TipoAnalitica = tipoAnalitica
                                 };
                                 _listAGAnaliticaValor.Add(agAnaliticaValor);
                             }

@@ -210,6 +210,12 @@ public class AnalizadorViewModel : PuestoViewModelBase
             var valoracionCalificacion = await SqliteService.GetItemWithChildrenAsync<AGValoracionCalificacion>(valorLocal.IdAGValoracionCalificacion.Value);
             valorLocal.IdAGValoracionCalificacion = valoracionCalificacion?.IdNubbix;
         }
+        // The values sent are copies, so they take the server's analysis-type ids while those on
+        // screen keep the local ones.
+        foreach (var valor in valorLocal.AGAnaliticasValor ?? new List<AGAnaliticaValor>())
+        {
+            valor.IdTipoAnalitica = (await SqliteService.GetItemsAsync<AGTipoAnalitica>(w => w.Id == valor.IdTipoAnalitica)).FirstOrDefault()?.IdNubbix ?? 0;
+        }
 
         return valorLocal;
     }

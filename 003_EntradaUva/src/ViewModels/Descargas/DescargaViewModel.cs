@@ -119,7 +119,7 @@ namespace EntradaUva.ViewModels.Descargas
                 {
                     DescargaRealizada = true;
                     var destinos = await SqliteService.GetItemsAsync<AGDestinoDescarga>(
-                        w => w.IdNubbix == NotaCompra.Ticket.IdAGDestinoDescarga);
+                        w => w.Id == NotaCompra.Ticket.IdAGDestinoDescarga);
                     // Stays null if the destination is not in the local table, even though the
                     // flag is set.
                     DestinoDescarga = destinos.FirstOrDefault();

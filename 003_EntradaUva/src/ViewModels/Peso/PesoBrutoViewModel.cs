@@ -112,7 +112,7 @@ namespace EntradaUva.ViewModels.Peso
             // Zero weight blocks the save, whether it comes from an unread scale or a failed read.
             if (Peso == 0)
             {
-                await _dialogService.ShowAlertAsync(AppResource.NoExisteAnaliticas, AppResource.Error, AppResource.Aceptar);
+                await _dialogService.ShowAlertAsync(AppResource.NoExistePeso, AppResource.Error, AppResource.Aceptar);
                 result = false;
             }
 

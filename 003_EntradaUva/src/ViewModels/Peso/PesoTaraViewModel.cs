@@ -113,7 +113,7 @@ namespace EntradaUva.ViewModels.Peso
 
             if (Peso == decimal.Zero)
             {
-                await _dialogService.ShowAlertAsync(AppResource.NoExisteAnaliticas, AppResource.Error, AppResource.Aceptar);
+                await _dialogService.ShowAlertAsync(AppResource.NoExistePeso, AppResource.Error, AppResource.Aceptar);
                 result = false;
             }
             return result;

@@ -99,11 +99,11 @@ namespace EntradaUva.ViewModels.SeriesTurno
             {
                 InitOcupado();
 
-                // An unsaved entity (Id 0) cannot have shifts.
-                if (Entity.Id == 0)
+                // An entity the server has not stored (no IdNubbix) cannot have shifts.
+                if ((Entity.IdNubbix ?? 0) == 0)
                     return false;
 
-                var exist = await WebService.ExistTurnoSerie(Entity.Id);
+                var exist = await WebService.ExistTurnoSerie((int)Entity.IdNubbix);
                 
                 if(exist)
                     await _dialogService.ShowAlertAsync(AppResource.ErrorBorrarSerie, AppResource.Alerta, AppResource.Aceptar);
