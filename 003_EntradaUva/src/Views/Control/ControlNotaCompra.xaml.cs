@@ -9,7 +9,8 @@ namespace EntradaUva.Views.Control
     {
         /// <summary>
         /// Every property here is one-way because the view only displays the note and all inner
-        /// controls are disabled.
+        /// controls are disabled. Their setters are private, so the inner controls' two-way
+        /// bindings cannot write back into them, which would drop the page's one-way bindings.
         /// </summary>
         public static readonly BindableProperty CuentaProperty = BindableProperty.Create(
            "Cuenta",
@@ -52,26 +53,26 @@ namespace EntradaUva.Views.Control
 
         public Models.Cuenta Cuenta
         {
-            set { SetValue(CuentaProperty, value); }
+            private set { SetValue(CuentaProperty, value); }
             get { return (Models.Cuenta)GetValue(CuentaProperty); }
         }
 
 
         public Models.ProductoServicio Producto
         {
-            set { SetValue(ProductoProperty, value); }
+            private set { SetValue(ProductoProperty, value); }
             get { return (Models.ProductoServicio)GetValue(ProductoProperty); }
         }
 
         public string Numero
         {
-            set { SetValue(NumeroProperty, value); }
+            private set { SetValue(NumeroProperty, value); }
             get { return (string)GetValue(NumeroProperty); }
         }
 
         public DateTime Fecha
         {
-            set
+            private set
             {
                 SetValue(FechaProperty, value);
                 // Hora keeps only hours, minutes and seconds, so 14:05:09.750 becomes 14:05:09. It

@@ -23,7 +23,7 @@ namespace EntradaUva.Views.Peso
                                           returnType: typeof(Models.AGDispositivo),
                                           declaringType: typeof(PesoControl),
                                           defaultValue: null,
-                                          defaultBindingMode: BindingMode.OneWay);
+                                          defaultBindingMode: BindingMode.TwoWay);
 
         /// <summary>
         /// When true, the whole grid is disabled and the read button in row 1 is swapped for the
@@ -44,15 +44,15 @@ namespace EntradaUva.Views.Peso
                                          defaultBindingMode: BindingMode.OneWay);
 
         /// <summary>
-        /// Valor is bound OneWay, so text typed into the entry updates this control's Valor but
-        /// does not flow back to the page's source property.
+        /// Valor is bound TwoWay, so text typed into the entry flows back to the page's source
+        /// property.
         /// </summary>
         public static readonly BindableProperty ValorProperty = BindableProperty.Create(
                                         propertyName: "Valor",
                                         returnType: typeof(decimal),
                                         declaringType: typeof(PesoControl),
                                         defaultValue: null,
-                                        defaultBindingMode: BindingMode.OneWay);
+                                        defaultBindingMode: BindingMode.TwoWay);
 
         public PesoControl()
         {
