@@ -55,8 +55,12 @@ namespace EntradaUva.Tests.ViewModels
         public async Task LaAnaliticaDelAnalizadorSeValoraYSeGuardaConLosTiposDelServidor()
         {
             var turno = await TurnoConNota(new AGTicket(), 301);
+            await BaseDatosPruebas.SqliteService.DeleteAllAsync<AGTipoAnalitica>(false);
+            await BaseDatosPruebas.SqliteService.DeleteAllAsync<ProductoServicio>(false);
+            await BaseDatosPruebas.SqliteService.DeleteAllAsync<AGValoracionPuntos>(false);
             Assert.True(await new SincronizadorAGTipoAnalitica().SincronizaItemsAsync(false));
-            Assert.True(await new SincronizadorProducto().SincronizaItemsAsync(false));
+            // Sin carga inicial solo llegan los productos cambiados desde la ultima lectura.
+            Assert.True(await new SincronizadorProducto().SincronizaItemsAsync(true));
             Assert.True(await new SincronizadorAGDispositivo().SincronizaItemsAsync(false));
             using (var cliente = new HttpClient())
             {
@@ -81,6 +85,9 @@ namespace EntradaUva.Tests.ViewModels
             await Navegacion.NavigateToStart();
             var otraVez = (AnalizadorViewModel)(await AbrirPuesto<AnalizadorViewModel>(typeof(AnalizadorView), turno)).BindingContext;
             await PantallasPruebas.Esperar(() => otraVez.AnalizadorValoresControlViewModel?.AGAnaliticaValores.Count == 3);
+            // Una carga inicial vuelve a insertar las filas: los catalogos quedan como los esperan las otras pruebas.
+            await BaseDatosPruebas.SqliteService.DeleteAllAsync<AGTipoAnalitica>(false);
+            await BaseDatosPruebas.SqliteService.DeleteAllAsync<AGDispositivo>(false);
         }
 
         [Fact]
@@ -129,6 +136,7 @@ namespace EntradaUva.Tests.ViewModels
             await PantallasPruebas.Esperar(() => PantallasPruebas.Avisos.Contains(PantallasPruebas.Texto("ErrorBorrarSerie")));
             Assert.True(await WebService.ExistTurnoSerie(12));
             Assert.Single(await BaseDatosPruebas.SqliteService.GetItemsAsync<SerieTurnoUva>(s => s.Id == serie.Id));
+            await BaseDatosPruebas.SqliteService.DeleteAllAsync<SerieTurnoUva>(false);
         }
 
         [Fact]
@@ -143,6 +151,7 @@ namespace EntradaUva.Tests.ViewModels
             var conductor = (await BaseDatosPruebas.SqliteService.GetItemsAsync<Conductor>(c => c.IdNubbix == 291)).Single();
             var persona = (await BaseDatosPruebas.SqliteService.GetItemsAsync<Persona>(p => p.IdNubbix == 2)).Single();
             Assert.Equal(persona.Id, conductor.IdPersona);
+            await BaseDatosPruebas.SqliteService.DeleteAllAsync<SerieTurnoUva>(false);
         }
 
         [Fact]

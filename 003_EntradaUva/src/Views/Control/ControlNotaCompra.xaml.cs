@@ -8,16 +8,16 @@ namespace EntradaUva.Views.Control
     public partial class ControlNotaCompra : ContentView
     {
         /// <summary>
-        /// Every property here is one-way because the view only displays the note and all inner
-        /// controls are disabled. Their setters are private, so the inner controls' two-way
-        /// bindings cannot write back into them, which would drop the page's one-way bindings.
+        /// The view only displays the note and all inner controls are disabled, yet every property
+        /// here is two-way: the inner controls' two-way bindings write back into them, which would
+        /// drop a one-way binding of the page and leave the previous note on screen.
         /// </summary>
         public static readonly BindableProperty CuentaProperty = BindableProperty.Create(
            "Cuenta",
            typeof(Models.Cuenta),
            typeof(ControlNotaCompra),
            default(Models.Cuenta),
-           defaultBindingMode: BindingMode.OneWay
+           defaultBindingMode: BindingMode.TwoWay
 
            );
 
@@ -28,7 +28,7 @@ namespace EntradaUva.Views.Control
           typeof(Models.ProductoServicio),
           typeof(ControlNotaCompra),
           default(Models.ProductoServicio),
-          defaultBindingMode: BindingMode.OneWay
+          defaultBindingMode: BindingMode.TwoWay
           );
 
         public static readonly BindableProperty NumeroProperty = BindableProperty.Create(
@@ -36,7 +36,7 @@ namespace EntradaUva.Views.Control
          typeof(string),
          typeof(ControlNotaCompra),
          default(string),
-         defaultBindingMode: BindingMode.OneWay
+         defaultBindingMode: BindingMode.TwoWay
          );
 
 
@@ -48,31 +48,31 @@ namespace EntradaUva.Views.Control
            typeof(DateTime),
            typeof(ControlNotaCompra),
            default(DateTime),
-           defaultBindingMode: BindingMode.OneWay
+           defaultBindingMode: BindingMode.TwoWay
            );
 
         public Models.Cuenta Cuenta
         {
-            private set { SetValue(CuentaProperty, value); }
+            set { SetValue(CuentaProperty, value); }
             get { return (Models.Cuenta)GetValue(CuentaProperty); }
         }
 
 
         public Models.ProductoServicio Producto
         {
-            private set { SetValue(ProductoProperty, value); }
+            set { SetValue(ProductoProperty, value); }
             get { return (Models.ProductoServicio)GetValue(ProductoProperty); }
         }
 
         public string Numero
         {
-            private set { SetValue(NumeroProperty, value); }
+            set { SetValue(NumeroProperty, value); }
             get { return (string)GetValue(NumeroProperty); }
         }
 
         public DateTime Fecha
         {
-            private set
+            set
             {
                 SetValue(FechaProperty, value);
                 // Hora keeps only hours, minutes and seconds, so 14:05:09.750 becomes 14:05:09. It
