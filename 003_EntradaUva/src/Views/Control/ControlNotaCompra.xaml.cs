@@ -8,15 +8,16 @@ namespace EntradaUva.Views.Control
     public partial class ControlNotaCompra : ContentView
     {
         /// <summary>
-        /// Every property here is one-way because the view only displays the note and all inner
-        /// controls are disabled.
+        /// The view only displays the note and all inner controls are disabled, yet every property
+        /// here is two-way: the inner controls' two-way bindings write back into them, which would
+        /// drop a one-way binding of the page and leave the previous note on screen.
         /// </summary>
         public static readonly BindableProperty CuentaProperty = BindableProperty.Create(
            "Cuenta",
            typeof(Models.Cuenta),
            typeof(ControlNotaCompra),
            default(Models.Cuenta),
-           defaultBindingMode: BindingMode.OneWay
+           defaultBindingMode: BindingMode.TwoWay
 
            );
 
@@ -27,7 +28,7 @@ namespace EntradaUva.Views.Control
           typeof(Models.ProductoServicio),
           typeof(ControlNotaCompra),
           default(Models.ProductoServicio),
-          defaultBindingMode: BindingMode.OneWay
+          defaultBindingMode: BindingMode.TwoWay
           );
 
         public static readonly BindableProperty NumeroProperty = BindableProperty.Create(
@@ -35,7 +36,7 @@ namespace EntradaUva.Views.Control
          typeof(string),
          typeof(ControlNotaCompra),
          default(string),
-         defaultBindingMode: BindingMode.OneWay
+         defaultBindingMode: BindingMode.TwoWay
          );
 
 
@@ -47,7 +48,7 @@ namespace EntradaUva.Views.Control
            typeof(DateTime),
            typeof(ControlNotaCompra),
            default(DateTime),
-           defaultBindingMode: BindingMode.OneWay
+           defaultBindingMode: BindingMode.TwoWay
            );
 
         public Models.Cuenta Cuenta
