@@ -17,6 +17,7 @@ using EntradaUva.Views.Opciones;
 using EntradaUva.Views.TomaDatos;
 using EssentialsStandIn;
 using MonoAndroidStandIn;
+using Rendara.XamarinBluetoohBase;
 using Xamarin.Forms;
 using Xunit;
 
@@ -152,6 +153,9 @@ namespace EntradaUva.Tests.ViewModels
             var dispositivos = PantallasPruebas.Visible<DispositivosBluetoothViewModel>();
 
             await dispositivos.GetDeviceListCommand.ExecuteAsync();
+            // Una impresora que ya no esta emparejada no conecta.
+            dispositivos.SelectedDevice = new DeviceBluetoothSPP { Name = "Impresora apagada" };
+            await PantallasPruebas.Esperar(() => PantallasPruebas.Avisos.Contains(PantallasPruebas.Texto("BluetoothConectadoKO")));
             dispositivos.SelectedDevice = dispositivos.Devices.Single(d => d.Name == ImpresionPruebas.Impresora);
 
             await PantallasPruebas.Esperar(() => PantallasPruebas.Visible<PrintBluetoothViewModel>() != null);
