@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using EntradaUva.Helpers;
@@ -15,7 +16,6 @@ using EntradaUva.ViewModels.Main;
 using EntradaUva.ViewModels.Opciones;
 using EntradaUva.Views.Opciones;
 using EntradaUva.Views.TomaDatos;
-using EssentialsStandIn;
 using MonoAndroidStandIn;
 using Rendara.XamarinBluetoohBase;
 using Xamarin.Forms;
@@ -182,8 +182,18 @@ namespace EntradaUva.Tests.ViewModels
             Assert.Contains(textos, l => l.Text == "37");
             Assert.Contains(textos, l => l.Text == $"{GlobalValues.DEVICE_INFO.Manufacturer} - {GlobalValues.DEVICE_INFO.Model}");
             var direccion = textos.Single(l => l.GestureRecognizers.Count > 0);
-            ((TapGestureRecognizer)direccion.GestureRecognizers.Single()).SendTapped(direccion);
-            await PantallasPruebas.Esperar(() => LauncherRecorder.Uris.Contains(new Uri(direccion.Text)));
+            var salida = new StringWriter();
+            var consola = Console.Out;
+            Console.SetOut(salida);
+            try
+            {
+                ((TapGestureRecognizer)direccion.GestureRecognizers.Single()).SendTapped(direccion);
+                await PantallasPruebas.Esperar(() => salida.ToString().Contains(new Uri(direccion.Text).ToString()));
+            }
+            finally
+            {
+                Console.SetOut(consola);
+            }
             Assert.Equal("https://vendor.example/", direccion.Text);
         }
     }

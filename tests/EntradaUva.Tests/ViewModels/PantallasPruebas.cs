@@ -60,6 +60,11 @@ namespace EntradaUva.Tests.ViewModels
             await ServidorPruebas.Preparar();
             await _preparada.Value;
             Avisos.Clear();
+            // Los popups siguen abiertos sobre cualquier pagina, como en el telefono: se cierran aqui.
+            while (PopupNavigation.Instance.PopupStack.Count > 0)
+            {
+                await PopupNavigation.Instance.PopAsync();
+            }
             await Navegacion.NavigateToStart();
         }
 

@@ -77,7 +77,10 @@ namespace EntradaUva.Tests.Web
             Assert.NotEmpty(producto.AGValoracionesPuntos);
 
             Assert.Equal(3, (await sqlite.GetItemsAsync<AGTipoAnalitica>()).Count);
-            Assert.Equal(3, (await sqlite.GetItemsAsync<AGDispositivo>()).Count);
+            // Other tests add devices to the server: each of its devices is stored once.
+            var dispositivos = await sqlite.GetItemsAsync<AGDispositivo>();
+            Assert.InRange(dispositivos.Count, 3, int.MaxValue);
+            Assert.Equal(dispositivos.Count, dispositivos.Select(d => d.IdNubbix).Distinct().Count());
             Assert.Equal(2, (await sqlite.GetItemsAsync<SerieTurnoUva>()).Count);
         }
 
