@@ -64,11 +64,14 @@ namespace Servidor
             }
         }
 
-        public void Logout(string token)
+        /// <summary>
+        /// False when the token is not that of a session.
+        /// </summary>
+        public bool Logout(string token)
         {
             lock (_cerrojo)
             {
-                _sesiones.Remove(token ?? string.Empty);
+                return _sesiones.Remove(token ?? string.Empty);
             }
         }
 
@@ -377,6 +380,7 @@ namespace Servidor
                     NumerarAnaliticas(ticket);
                 }
 
+                CalcularTotal(nota);
                 if (guardada == null)
                 {
                     var serie = Fila("SeriesCompra", (int?)nota["IdSerie"] ?? 0);
@@ -431,6 +435,7 @@ namespace Servidor
                 }
 
                 NumerarAnaliticas(ticket);
+                CalcularTotal((JObject)ticket.Parent.Parent);
                 return (JObject)ticket.DeepClone();
             }
         }
@@ -438,6 +443,16 @@ namespace Servidor
         private IEnumerable<JObject> Tickets()
         {
             return Tabla("NotasCompra").Select(n => n["Ticket"]).OfType<JObject>();
+        }
+
+        /// <summary>
+        /// The note's total is its ticket's net weight (gross - tare) by its price, as the ticket
+        /// prints them; 0 while the ticket has no gross or tare.
+        /// </summary>
+        private static void CalcularTotal(JObject nota)
+        {
+            var ticket = nota["Ticket"] as JObject;
+            nota["TotalImporte"] = ((decimal?)ticket?["Bruto"] - (decimal?)ticket?["Tara"]) * (decimal?)ticket?["Precio"] ?? 0;
         }
 
         private void NumerarAnaliticas(JObject ticket)
