@@ -62,19 +62,15 @@ namespace Rendara.Sincronizador
         }
 
         /// <summary>
-        /// In batches; on the initial load every item is inserted without looking up stored rows.
+        /// In batches; a stored row with the item's IdNubbix is updated, the others are inserted.
         /// </summary>
         protected virtual async Task<bool> ProcessItemsResponse(List<TItemResponse> itemsResponse, bool cargaInicial = false)
         {
             for (var inicio = 0; inicio < itemsResponse.Count; inicio += TamanoLote)
             {
                 var lote = itemsResponse.Skip(inicio).Take(TamanoLote).ToList();
-                var itemsBBDD = new List<TItemBBDD>();
-                if (!cargaInicial)
-                {
-                    var ids = lote.Select(s => s.Id).Cast<int?>().ToList();
-                    itemsBBDD = await SqliteService.GetItemsAsync<TItemBBDD>(w => ids.Contains(w.IdNubbix));
-                }
+                var ids = lote.Select(s => s.Id).Cast<int?>().ToList();
+                var itemsBBDD = await SqliteService.GetItemsAsync<TItemBBDD>(w => ids.Contains(w.IdNubbix));
 
                 var itemsGuardar = new List<TItemBBDD>();
                 foreach (var itemResponse in lote)
