@@ -84,10 +84,11 @@ namespace Rendara.XamarinViewModelsExtendido
             AddItemCommand = new Command(() => Abrir(null));
         }
 
-        /// <summary>Las filas que coinciden con SearchText; esta base las deja todas.</summary>
+        /// <summary>Las filas cuyo DisplayValue contiene SearchText, sin distinguir mayusculas.</summary>
         protected virtual List<T> SearchItems(List<T> itemsToSearch)
         {
-            return itemsToSearch;
+            return string.IsNullOrEmpty(SearchText) ? itemsToSearch
+                : itemsToSearch?.FindAll(w => w.DisplayValue?.IndexOf(SearchText, StringComparison.OrdinalIgnoreCase) >= 0);
         }
 
         protected override async Task Iniciar(object navigationData, object parameter, string mensaje)
