@@ -70,14 +70,11 @@ namespace SQLiteNetExtensionsAsync.Extensions
             foreach (var relacion in relaciones.Where(r => !r.ClaveEnDestino))
             {
                 var padre = relacion.Propiedad.GetValue(elemento);
-                if (padre != null)
+                if (padre != null && conHijos && relacion.Propaga(CascadeOperation.CascadeInsert))
                 {
-                    if (conHijos && relacion.Propaga(CascadeOperation.CascadeInsert))
-                    {
-                        Escribir(conexion, padre, recursive, recursive, escritos);
-                    }
-                    relacion.ClaveAjena.SetValue(elemento, Clave(conexion, padre));
+                    Escribir(conexion, padre, recursive, recursive, escritos);
                 }
+                relacion.ClaveAjena.SetValue(elemento, padre == null ? null : Clave(conexion, padre));
             }
 
             var mapa = conexion.GetMapping(elemento.GetType());
