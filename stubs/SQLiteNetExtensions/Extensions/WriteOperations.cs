@@ -13,7 +13,8 @@ namespace SQLiteNetExtensionsAsync.Extensions
 {
     /// <summary>
     /// Escrituras con hijos. Una fila con clave autoincremental 0 se inserta (y recibe su clave); las
-    /// demas se insertan o reemplazan. Las claves ajenas se toman de los objetos relacionados; los hijos
+    /// demas se insertan o reemplazan. Las claves ajenas se toman de los objetos relacionados (en un
+    /// elemento que se escribe con sus hijos, sin objeto relacionado la clave queda a null); los hijos
     /// de relaciones con CascadeInsert se escriben con la clave del padre, y los que ya no estan en la
     /// lista se desligan (clave ajena a null). Sin recursive se escriben el elemento y sus hijos; con
     /// recursive, todos los niveles.
@@ -70,11 +71,18 @@ namespace SQLiteNetExtensionsAsync.Extensions
             foreach (var relacion in relaciones.Where(r => !r.ClaveEnDestino))
             {
                 var padre = relacion.Propiedad.GetValue(elemento);
-                if (padre != null && conHijos && relacion.Propaga(CascadeOperation.CascadeInsert))
+                if (padre != null)
                 {
-                    Escribir(conexion, padre, recursive, recursive, escritos);
+                    if (conHijos && relacion.Propaga(CascadeOperation.CascadeInsert))
+                    {
+                        Escribir(conexion, padre, recursive, recursive, escritos);
+                    }
+                    relacion.ClaveAjena.SetValue(elemento, Clave(conexion, padre));
                 }
-                relacion.ClaveAjena.SetValue(elemento, padre == null ? null : Clave(conexion, padre));
+                else if (conHijos)
+                {
+                    relacion.ClaveAjena.SetValue(elemento, null);
+                }
             }
 
             var mapa = conexion.GetMapping(elemento.GetType());
