@@ -58,6 +58,11 @@ namespace Rendara.XamarinSqlite
             {
                 foreach (var item in lista)
                 {
+                    // Una fila nueva del servidor que ya esta guardada (mismo IdNubbix) reemplaza a la guardada.
+                    if (item.Id == 0 && item is BaseItemNubbix delServidor && delServidor.IdNubbix != null)
+                    {
+                        item.Id = conexion.ExecuteScalar<int>($"select Id from \"{conexion.GetMapping<T>().TableName}\" where IdNubbix = ?", delServidor.IdNubbix);
+                    }
                     if (item.Id == 0)
                     {
                         conexion.Insert(item);

@@ -147,6 +147,12 @@ namespace EntradaUva.Tests.ViewModels
             await ImpresionPruebas.Preparar();
             Environment.SetEnvironmentVariable(ImpresionPruebas.DispositivosEmparejados, "Otra impresora," + ImpresionPruebas.Impresora);
             await ImpresionPruebas.GuardarOpciones(TiposImpresionEnum.Directa, null);
+            // Las demas opciones se conservan al guardar la impresora.
+            var almacen = new Almacen { Descripcion = "Bodega de la impresora" };
+            await BaseDatosPruebas.SqliteService.SaveItemAsync(almacen);
+            var guardadas = (await BaseDatosPruebas.SqliteService.GetItemsAsync<OpcionesUsuario>()).Single();
+            guardadas.IdAlmacenPorDefecto = almacen.Id;
+            await BaseDatosPruebas.SqliteService.SaveItemAsync(guardadas);
             RecordingPrinter.Clear();
             await Navegacion.NavigateToAsync<MainViewModel>(true, false);
             await Navegacion.NavigateToAsync<DispositivosBluetoothViewModel>();
@@ -160,7 +166,8 @@ namespace EntradaUva.Tests.ViewModels
 
             await PantallasPruebas.Esperar(() => PantallasPruebas.Visible<PrintBluetoothViewModel>() != null);
             Assert.Contains(PantallasPruebas.Texto("BluetoothConectadoOK"), PantallasPruebas.Avisos);
-            Assert.Equal(ImpresionPruebas.Impresora, (await BaseDatosPruebas.SqliteService.GetItemsAsync<OpcionesUsuario>()).Single().DispositivoBluetooth);
+            await PantallasPruebas.Esperar(() => BaseDatosPruebas.SqliteService.GetItemsAsync<OpcionesUsuario>().Result.Single().DispositivoBluetooth == ImpresionPruebas.Impresora);
+            Assert.Equal(almacen.Id, (await BaseDatosPruebas.SqliteService.GetItemsAsync<OpcionesUsuario>()).Single().IdAlmacenPorDefecto);
             RecordingPrinter.Clear();
             await PantallasPruebas.Visible<PrintBluetoothViewModel>().PrintCommand.ExecuteAsync();
             var textos = RecordingPrinter.Calls.SelectMany(c => c.Arguments.OfType<string>()).ToList();

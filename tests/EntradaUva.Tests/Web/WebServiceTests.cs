@@ -41,24 +41,7 @@ namespace EntradaUva.Tests.Web
             await sqlite.DeleteAllAsync<AGDispositivo>(false);
             await sqlite.DeleteAllAsync<SerieTurnoUva>(false);
 
-            // The order of SincronizadorManager.SincronizarInicial.
-            Assert.True(await new SincronizadorAlmacen().SincronizaItemsAsync(true));
-            Assert.True(await new SincronizadorCompraSerie().SincronizaItemsAsync(true));
-            Assert.True(await new SincronizadorFormaPago().SincronizaItemsAsync(true));
-            Assert.True(await new SincronizadorTipoImpuesto().SincronizaItemsAsync(true));
-            Assert.True(await new SincronizadorTransportista().SincronizaItemsAsync(true));
-            Assert.True(await new SincronizadorVehiculo().SincronizaItemsAsync(true));
-            Assert.True(await new SincronizadorConductor().SincronizaItemsAsync(true));
-            Assert.True(await new SincronizadorPersona().SincronizaItemsAsync(true));
-            Assert.True(await new SincronizadorSeriesTurnoUva().SincronizaItemsAsync(true));
-            Assert.True(await new SincronizadorAGTipoAnalitica().SincronizaItemsAsync(true));
-            Assert.True(await new SincronizadorProducto().SincronizaItemsAsync(true));
-            Assert.True(await new SincronizadorCuenta().SincronizaItemsAsync(true));
-            Assert.True(await new SincronizadorParcela().SincronizaItemsAsync(true));
-            Assert.True(await new SincronizadorAGDispositivo().SincronizaItemsAsync(true));
-            Assert.True(await new SincronizadorEstadosDocumentos().SincronizaItemsAsync(true));
-            Assert.True(await new SincronizadorTiposVendimia().SincronizaItemsAsync(false));
-            Assert.True(await new SincronizadorAGDestinoDescarga().SincronizaItemsAsync(true));
+            await new SincronizadorManager().SincronizarInicial();
 
             var almacenes = await sqlite.GetItemsAsync<Almacen>();
             Assert.Equal(2, almacenes.Count);
@@ -77,6 +60,9 @@ namespace EntradaUva.Tests.Web
             Assert.NotEmpty(producto.AGValoracionesPuntos);
 
             Assert.Equal(3, (await sqlite.GetItemsAsync<AGTipoAnalitica>()).Count);
+            // The tax types come by themselves and again inside the products: each is stored once.
+            var impuestos = await sqlite.GetItemsAsync<TipoImpuesto>();
+            Assert.Equal(impuestos.Count, impuestos.Select(i => i.IdNubbix).Distinct().Count());
             // Other tests add devices to the server: each of its devices is stored once.
             var dispositivos = await sqlite.GetItemsAsync<AGDispositivo>();
             Assert.InRange(dispositivos.Count, 3, int.MaxValue);

@@ -159,7 +159,7 @@ namespace EntradaUva.Services.Sincronizador
         }
 
         /// <summary>
-        /// Initial load passes true, so each synchronizer inserts without looking up existing rows.
+        /// Initial load passes true, so each synchronizer loads the whole list.
         /// Harvest types are the exception and still sync with false.
         /// </summary>
         public async Task SincronizarInicial()
