@@ -72,7 +72,7 @@ app.MapGet("/api/v3/SeguridadInternet/permisosUsuario", (HttpRequest peticion) =
     V3(datos.Permisos(peticion.Query["suscripcion"], peticion.Query["usuario"])));
 
 app.MapGet("/api/v2/seguridadinternet/logout", (HttpRequest peticion) =>
-    datos.Logout(Token(peticion)) ? V2(true, null, true) : V2(false, "Sesión desconocida", null));
+    datos.Logout(Token(peticion)) ? V2(true, null, true) : V2(false, "Sesión desconocida", false));
 
 app.MapPost("/api/v2/dispositivos/saveDispositivoLocal", async (HttpRequest peticion) =>
     V2(true, null, datos.GuardarDispositivoLocal((JObject)await Cuerpo(peticion))));
