@@ -85,9 +85,6 @@ namespace EntradaUva.Tests.ViewModels
             await Navegacion.NavigateToStart();
             var otraVez = (AnalizadorViewModel)(await AbrirPuesto<AnalizadorViewModel>(typeof(AnalizadorView), turno)).BindingContext;
             await PantallasPruebas.Esperar(() => otraVez.AnalizadorValoresControlViewModel?.AGAnaliticaValores.Count == 3);
-            // Una carga inicial vuelve a insertar las filas: los catalogos quedan como los esperan las otras pruebas.
-            await BaseDatosPruebas.SqliteService.DeleteAllAsync<AGTipoAnalitica>(false);
-            await BaseDatosPruebas.SqliteService.DeleteAllAsync<AGDispositivo>(false);
         }
 
         [Fact]
@@ -136,7 +133,6 @@ namespace EntradaUva.Tests.ViewModels
             await PantallasPruebas.Esperar(() => PantallasPruebas.Avisos.Contains(PantallasPruebas.Texto("ErrorBorrarSerie")));
             Assert.True(await WebService.ExistTurnoSerie(12));
             Assert.Single(await BaseDatosPruebas.SqliteService.GetItemsAsync<SerieTurnoUva>(s => s.Id == serie.Id));
-            await BaseDatosPruebas.SqliteService.DeleteAllAsync<SerieTurnoUva>(false);
         }
 
         [Fact]
@@ -151,7 +147,6 @@ namespace EntradaUva.Tests.ViewModels
             var conductor = (await BaseDatosPruebas.SqliteService.GetItemsAsync<Conductor>(c => c.IdNubbix == 291)).Single();
             var persona = (await BaseDatosPruebas.SqliteService.GetItemsAsync<Persona>(p => p.IdNubbix == 2)).Single();
             Assert.Equal(persona.Id, conductor.IdPersona);
-            await BaseDatosPruebas.SqliteService.DeleteAllAsync<SerieTurnoUva>(false);
         }
 
         [Fact]
