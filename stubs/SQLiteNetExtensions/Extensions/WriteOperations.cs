@@ -15,9 +15,9 @@ namespace SQLiteNetExtensionsAsync.Extensions
     /// Escrituras con hijos. Una fila con clave autoincremental 0 se inserta (y recibe su clave); las
     /// demas se insertan o reemplazan. Las claves ajenas se toman de los objetos relacionados (en un
     /// elemento que se escribe con sus hijos, sin objeto relacionado la clave queda a null); los hijos
-    /// de relaciones con CascadeInsert se escriben con la clave del padre, y los que ya no estan en la
-    /// lista se desligan (clave ajena a null). Sin recursive se escriben el elemento y sus hijos; con
-    /// recursive, todos los niveles.
+    /// de relaciones con CascadeInsert quedan con la clave del padre, tengan o no su objeto padre, y
+    /// los que ya no estan en la lista se desligan (clave ajena a null). Sin recursive se escriben el
+    /// elemento y sus hijos; con recursive, todos los niveles.
     /// </summary>
     public static class WriteOperations
     {
@@ -113,6 +113,12 @@ namespace SQLiteNetExtensionsAsync.Extensions
                 {
                     relacion.ClaveAjena.SetValue(hijo, clave);
                     Escribir(conexion, hijo, recursive, recursive, escritos);
+                    if (!Equals(relacion.ClaveAjena.GetValue(hijo), clave))
+                    {
+                        // Escrito con sus relaciones, el hijo sin objeto padre dejo la clave a null.
+                        relacion.ClaveAjena.SetValue(hijo, clave);
+                        conexion.Update(hijo);
+                    }
                 }
 
                 var mapaHijo = conexion.GetMapping(relacion.TipoDestino);

@@ -5,6 +5,8 @@ using EntradaUva.Models;
 using EntradaUva.Services.Sincronizador;
 using EntradaUva.Services.WebService;
 using EntradaUva.Tests.Data;
+using EntradaUva.Tests.ViewModels;
+using EntradaUva.ViewModels.Buscadores;
 using Rendara.XamarinSqliteBase.Model;
 using Rendara.XamarinViewModelsBase;
 using Xunit;
@@ -52,6 +54,13 @@ namespace EntradaUva.Tests.Web
             Assert.Equal(2, parcelas.Count);
             var cuentas = await sqlite.GetItemsAsync<Cuenta>();
             Assert.All(parcelas.SelectMany(p => p.CuentaParcelas), c => Assert.Contains(cuentas, o => o.Id == c.IdCuenta));
+            // And at the local plots: the searcher of an account's plots (its templates) lists them.
+            await PantallasPruebas.Preparar();
+            PantallasPruebas.Navegacion.AddPageViewModelMapping(typeof(BuscadorParcelasViewModel), typeof(PaginaPruebas));
+            await PantallasPruebas.Navegacion.NavigateToAsync<BuscadorParcelasViewModel>(null, cuentas.Single(c => c.Nombre == "Antonio Molina Ruiz"), System.Guid.NewGuid().ToString());
+            var plantillas = PantallasPruebas.Visible<BuscadorParcelasViewModel>();
+            await PantallasPruebas.Esperar(() => plantillas.Items?.Count == 2);
+            Assert.Equal(new[] { "La Solana", "Los Llanos" }, plantillas.Items.Select(p => p?.Paraje).OrderBy(n => n));
 
             // A product comes with its valuation tables.
             var productos = await sqlite.GetItemsAsync<ProductoServicio>();
