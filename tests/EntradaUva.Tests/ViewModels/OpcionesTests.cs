@@ -147,12 +147,16 @@ namespace EntradaUva.Tests.ViewModels
             await ImpresionPruebas.Preparar();
             Environment.SetEnvironmentVariable(ImpresionPruebas.DispositivosEmparejados, "Otra impresora," + ImpresionPruebas.Impresora);
             await ImpresionPruebas.GuardarOpciones(TiposImpresionEnum.Directa, null);
-            // Las demas opciones se conservan al guardar la impresora.
+            // Las demas opciones, y sus analizadores, se conservan al guardar la impresora.
             var almacen = new Almacen { Descripcion = "Bodega de la impresora" };
             await BaseDatosPruebas.SqliteService.SaveItemAsync(almacen);
+            var analizador = new AGDispositivo { Nombre = "Analizador de la impresora", Tipo = 2 };
+            await BaseDatosPruebas.SqliteService.SaveItemAsync(analizador);
             var guardadas = (await BaseDatosPruebas.SqliteService.GetItemsAsync<OpcionesUsuario>()).Single();
             guardadas.IdAlmacenPorDefecto = almacen.Id;
             await BaseDatosPruebas.SqliteService.SaveItemAsync(guardadas);
+            await BaseDatosPruebas.SqliteService.DeleteAllAsync<OpcionesUsuarioAGDispositivo>(false);
+            await BaseDatosPruebas.SqliteService.SaveItemAsync(new OpcionesUsuarioAGDispositivo { IdOpcionesUsuario = guardadas.Id, IdAGDispositivo = analizador.Id });
             RecordingPrinter.Clear();
             await Navegacion.NavigateToAsync<MainViewModel>(true, false);
             await Navegacion.NavigateToAsync<DispositivosBluetoothViewModel>();
@@ -168,6 +172,7 @@ namespace EntradaUva.Tests.ViewModels
             Assert.Contains(PantallasPruebas.Texto("BluetoothConectadoOK"), PantallasPruebas.Avisos);
             await PantallasPruebas.Esperar(() => BaseDatosPruebas.SqliteService.GetItemsAsync<OpcionesUsuario>().Result.Single().DispositivoBluetooth == ImpresionPruebas.Impresora);
             Assert.Equal(almacen.Id, (await BaseDatosPruebas.SqliteService.GetItemsAsync<OpcionesUsuario>()).Single().IdAlmacenPorDefecto);
+            Assert.Equal(analizador.Id, (await BaseDatosPruebas.SqliteService.GetItemsAsync<OpcionesUsuarioAGDispositivo>()).Single().IdAGDispositivo);
             RecordingPrinter.Clear();
             await PantallasPruebas.Visible<PrintBluetoothViewModel>().PrintCommand.ExecuteAsync();
             var textos = RecordingPrinter.Calls.SelectMany(c => c.Arguments.OfType<string>()).ToList();

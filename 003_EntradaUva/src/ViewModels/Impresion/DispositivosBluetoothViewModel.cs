@@ -80,7 +80,7 @@ namespace EntradaUva.ViewModels.Impresion
                         try
                         {
                             InitOcupado();
-                            List<OpcionesUsuario> opcionesUsuario = await this.SqliteService.GetItemsWithChildrenAsync<OpcionesUsuario>();
+                            List<OpcionesUsuario> opcionesUsuario = await this.SqliteService.GetItemsWithChildrenAsync<OpcionesUsuario>(onlyFirstLevel: false);
                             // With no options row stored, Entity is null, the next line throws,
                             // the error is logged and nothing is saved.
                             this.Entity = opcionesUsuario.FirstOrDefault();
