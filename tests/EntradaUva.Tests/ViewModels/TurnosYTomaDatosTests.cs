@@ -178,6 +178,21 @@ namespace EntradaUva.Tests.ViewModels
         }
 
         [Fact]
+        public async Task AnadirDesdeElBuscadorDeTurnosGeneraElTurnoEnSuSerie()
+        {
+            await Entrar();
+            await Navegacion.NavigateToAsync<BuscadorTurnosUvaViewModel>((await Local<SerieTurnoUva>(12)).Id, null, Guid.NewGuid().ToString());
+
+            PantallasPruebas.Visible<BuscadorTurnosUvaViewModel>().AddLineaCommand.Execute(null);
+
+            await PantallasPruebas.Esperar(() => PantallasPruebas.Visible<TurnosUvaViewModel>()?.SelectedSerie != null);
+            var turnos = PantallasPruebas.Visible<TurnosUvaViewModel>();
+            Assert.Equal(12, turnos.SelectedSerie.IdNubbix);
+            await Terminar(turnos.CreateTurnoCommand.ExecuteAsync());
+            Assert.Equal(12, (await WebService.GetTurno(turnos.Entity.Id)).IdSerieTurnoUva);
+        }
+
+        [Fact]
         public async Task ElBuscadorDeDispositivosFiltraPorTipoYPorTexto()
         {
             await Entrar();

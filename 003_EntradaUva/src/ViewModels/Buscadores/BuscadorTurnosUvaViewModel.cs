@@ -92,9 +92,9 @@ namespace EntradaUva.ViewModels.Buscadores
                 string mensaje = CrearMensaje();
 
 
-                // The created turn, the series and the message are passed to the turn screen,
+                // The created turn, the series' local id and the message are passed to the turn screen,
                 // which is opened for a new item.
-                await _navigationService.NavigateToAsync<TurnosUvaViewModel>(turnoUva, SerieTurnoUva, mensaje, true, false);
+                await _navigationService.NavigateToAsync<TurnosUvaViewModel>(turnoUva, SerieTurnoUva?.Id, mensaje, true, false);
                 // Clears the selection so coming back to the list does not reopen a turn.
                 ItemSeleccionado = null;
 
