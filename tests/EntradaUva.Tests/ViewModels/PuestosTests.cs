@@ -9,6 +9,7 @@ using EntradaUva.Services.WebService;
 using EntradaUva.Tests.Data;
 using EntradaUva.Tests.Views;
 using EntradaUva.Tests.Web;
+using EntradaUva.ViewModels.Buscadores;
 using EntradaUva.ViewModels.Analizador;
 using EntradaUva.ViewModels.Descargas;
 using EntradaUva.ViewModels.Peso;
@@ -51,8 +52,8 @@ namespace EntradaUva.Tests.ViewModels
             return pagina;
         }
 
-        [Fact]
-        public async Task LaAnaliticaDelAnalizadorSeValoraYSeGuardaConLosTiposDelServidor()
+        /// <summary>El puesto de analitica con la nota de un turno nuevo, los catalogos del servidor y su lectura 11 / 5 / 1,5.</summary>
+        static async Task<(TurnoUva, AnalizadorViewModel)> AbrirAnalitica()
         {
             var turno = await TurnoConNota(new AGTicket(), 301);
             await BaseDatosPruebas.SqliteService.DeleteAllAsync<AGTipoAnalitica>(false);
@@ -67,7 +68,13 @@ namespace EntradaUva.Tests.ViewModels
                 var lectura = "[{\"IdParametro\":21,\"Valor\":11},{\"IdParametro\":22,\"Valor\":5},{\"IdParametro\":23,\"Valor\":1.5}]";
                 (await cliente.PostAsync(await ServidorPruebas.Url + "/api/v3/analiticauva", new StringContent(lectura, Encoding.UTF8, "application/json"))).EnsureSuccessStatusCode();
             }
-            var puesto = (AnalizadorViewModel)(await AbrirPuesto<AnalizadorViewModel>(typeof(AnalizadorView), turno)).BindingContext;
+            return (turno, (AnalizadorViewModel)(await AbrirPuesto<AnalizadorViewModel>(typeof(AnalizadorView), turno)).BindingContext);
+        }
+
+        [Fact]
+        public async Task LaAnaliticaDelAnalizadorSeValoraYSeGuardaConLosTiposDelServidor()
+        {
+            var (turno, puesto) = await AbrirAnalitica();
             var analizador = puesto.AnalizadorValoresControlViewModel.Analizadores.First();
             analizador.Analizador = (await BaseDatosPruebas.SqliteService.GetItemsAsync<AGDispositivo>(d => d.IdNubbix == 1602)).Single();
 
@@ -85,6 +92,22 @@ namespace EntradaUva.Tests.ViewModels
             await Navegacion.NavigateToStart();
             var otraVez = (AnalizadorViewModel)(await AbrirPuesto<AnalizadorViewModel>(typeof(AnalizadorView), turno)).BindingContext;
             await PantallasPruebas.Esperar(() => otraVez.AnalizadorValoresControlViewModel?.AGAnaliticaValores.Count == 3);
+        }
+
+        [Fact]
+        public async Task ElAnalizadorAgregadoDaSusValoresALaListaYALaValoracion()
+        {
+            var (_, puesto) = await AbrirAnalitica();
+
+            await puesto.AgregarAnalizadorCommand.ExecuteAsync();
+            await PantallasPruebas.Esperar(() => PantallasPruebas.Visible<BuscadorAGDispositivoViewModel>()?.ItemsFiltrados?.Any(d => d.IdNubbix == 1602) == true);
+            var buscador = PantallasPruebas.Visible<BuscadorAGDispositivoViewModel>();
+            ((Grid)((ContentPage)Visible()).Content).Children.OfType<ListView>().Single().SelectedItem = buscador.ItemsFiltrados.Single(d => d.IdNubbix == 1602);
+            await PantallasPruebas.Esperar(() => puesto.AnalizadorValoresControlViewModel.Analizadores.First().Analizador?.IdNubbix == 1602);
+            await puesto.AnalizadorValoresControlViewModel.Analizadores.First().ObtenerValorAnalizadorCommand.ExecuteAsync();
+
+            await PantallasPruebas.Esperar(() => puesto.PuntosValoracion == 80);
+            Assert.Equal(3, puesto.AnalizadorValoresControlViewModel.AGAnaliticaValores.Count);
         }
 
         [Fact]

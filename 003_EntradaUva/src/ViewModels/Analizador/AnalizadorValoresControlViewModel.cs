@@ -264,12 +264,14 @@ namespace EntradaUva.ViewModels.Analizador
                     (cvm, itemDevuelto) =>
                     {
                         // Unsubscribing on the first reply makes the callback one-shot. A device
-                        // added here goes to the top, but it gets no OnAGAnaliticaValoresChanged
-                        // handler, unlike the AddAnalizador overloads.
+                        // added here goes to the top, with the same OnAGAnaliticaValoresChanged
+                        // handler as the AddAnalizador overloads.
                         MessagingCenter.Unsubscribe<BuscadorBaseViewModel<AGDispositivo, AGDispositivoViewModel>, AGDispositivo>(this, message);
                         if (itemDevuelto != null)
                         {
-                            Analizadores.Insert(0,new AnalizadorControlViewModel() { Analizador = itemDevuelto });
+                            var analizador = new AnalizadorControlViewModel() { Analizador = itemDevuelto };
+                            analizador.OnAGAnaliticaValoresChanged += OnAnaliticasControlChanged;
+                            Analizadores.Insert(0, analizador);
                             SetAnalizadoresSizeProperties();
                         }
 
