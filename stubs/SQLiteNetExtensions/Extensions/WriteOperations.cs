@@ -5,6 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using SQLite;
 using SQLiteNetExtensions.Attributes;
@@ -58,7 +59,7 @@ namespace SQLiteNetExtensionsAsync.Extensions
             });
         }
 
-        static void Escribir(SQLiteConnection conexion, object elemento, bool conHijos, bool recursive, List<object> escritos)
+        static void Escribir(SQLiteConnection conexion, object elemento, bool conHijos, bool recursive, List<object> escritos, PropertyInfo claveDelPadre = null, object clavePadre = null)
         {
             if (escritos.Any(escrito => ReferenceEquals(escrito, elemento)))
             {
@@ -84,6 +85,8 @@ namespace SQLiteNetExtensionsAsync.Extensions
                     relacion.ClaveAjena.SetValue(elemento, null);
                 }
             }
+            // Un hijo de una relacion uno a muchos queda con la clave de su padre, tenga o no su objeto padre.
+            claveDelPadre?.SetValue(elemento, clavePadre);
 
             var mapa = conexion.GetMapping(elemento.GetType());
             if (mapa.HasAutoIncPK && Convert.ToInt64(mapa.PK.GetValue(elemento)) == 0)
@@ -112,13 +115,7 @@ namespace SQLiteNetExtensionsAsync.Extensions
                 foreach (var hijo in hijos)
                 {
                     relacion.ClaveAjena.SetValue(hijo, clave);
-                    Escribir(conexion, hijo, recursive, recursive, escritos);
-                    if (!Equals(relacion.ClaveAjena.GetValue(hijo), clave))
-                    {
-                        // Escrito con sus relaciones, el hijo sin objeto padre dejo la clave a null.
-                        relacion.ClaveAjena.SetValue(hijo, clave);
-                        conexion.Update(hijo);
-                    }
+                    Escribir(conexion, hijo, recursive, recursive, escritos, relacion.ClaveAjena, clave);
                 }
 
                 var mapaHijo = conexion.GetMapping(relacion.TipoDestino);
