@@ -18,8 +18,8 @@ namespace Rendara.XamarinBluetoohAndroid.Servicios
             _posImg = new Com.Telrador.Jpos.Printer.ESCPOSImage();
         }
         /// <summary>
-        /// True only when PrinterStatus reports 0. Because PrinterStatus also returns 0 after an
-        /// exception, a false here always reflects a reported code.
+        /// True only when PrinterStatus reports 0. PrinterStatus returns -1 after an exception,
+        /// so a failed check or status call gives false here.
         /// </summary>
         public bool PrinterStatusOk()
         {
@@ -208,7 +208,7 @@ namespace Rendara.XamarinBluetoohAndroid.Servicios
         /// <summary>
         /// Returns the nonzero PrinterCheck code unchanged. If the check passes, it returns a
         /// single status bit chosen in a fixed order: 16 first, then 32, then 8. Any other status
-        /// combination, or an exception, yields 0.
+        /// combination yields 0. An exception yields -1.
         /// </summary>
         public int PrinterStatus()
         {
@@ -244,7 +244,7 @@ namespace Rendara.XamarinBluetoohAndroid.Servicios
             }
             catch (Exception excp)
             {
-                
+                return -1;
             }
 
             return 0;
