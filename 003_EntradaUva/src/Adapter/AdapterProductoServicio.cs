@@ -29,6 +29,26 @@ namespace EntradaUva.Adapter
                 // the source id is null or 0, the target keeps its current value.
                 target.IdTipoImpuesto = (await SqliteService.GetItemWithChildrenAsync<TipoImpuesto>((int)source.IdTipoImpuesto))?.IdNubbix;
             }
+
+            if (source.IdTipoProductoAgricola.GetValueOrDefault() != 0)
+            {
+                target.IdTipoProductoAgricola = (await SqliteService.GetItemWithChildrenAsync<TipoProductoAgricola>((int)source.IdTipoProductoAgricola))?.IdNubbix;
+            }
+
+            if (source.IdTipoDenominacionOrigen.GetValueOrDefault() != 0)
+            {
+                target.IdTipoDenominacionOrigen = (await SqliteService.GetItemWithChildrenAsync<TipoDenominacionOrigen>((int)source.IdTipoDenominacionOrigen))?.IdNubbix;
+            }
+
+            if (source.IdTipoIndicacionGeografica.GetValueOrDefault() != 0)
+            {
+                target.IdTipoIndicacionGeografica = (await SqliteService.GetItemWithChildrenAsync<TipoIndicacionGeografica>((int)source.IdTipoIndicacionGeografica))?.IdNubbix;
+            }
+
+            if (source.IdTipoVariedad.GetValueOrDefault() != 0)
+            {
+                target.IdTipoVariedad = (await SqliteService.GetItemWithChildrenAsync<TipoVariedad>((int)source.IdTipoVariedad))?.IdNubbix;
+            }
         }
 
 
