@@ -38,10 +38,10 @@ namespace EntradaUva.Models
 
         AGParcela _parcela;
         /// <summary>
-        /// Parcela is marked OneToOne, yet IdAGParcela has no ForeignKey attribute, so loading the
-        /// plot depends on SQLiteNetExtensions working out the key by itself.
+        /// Parcela is marked OneToOne and names IdAGParcela as its foreign key, so loading the
+        /// plot does not depend on SQLiteNetExtensions working out the key by itself.
         /// </summary>
-        [OneToOne]
+        [OneToOne("IdAGParcela")]
         public AGParcela Parcela
         {
             get
