@@ -181,7 +181,17 @@ namespace EntradaUva.Models
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Almacen?.GetHashCode() ?? 0);
+                hash = hash * 31 + (TipoVehiculo?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Matricula?.GetHashCode() ?? 0);
+                hash = hash * 31 + (IdAlmacen?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Tara?.GetHashCode() ?? 0);
+                hash = hash * 31 + (MMA?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     }
 }
