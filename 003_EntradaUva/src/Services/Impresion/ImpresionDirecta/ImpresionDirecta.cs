@@ -273,49 +273,53 @@ namespace EntradaUva.Services.Impresion.ImpresionDirecta
 
                     if (connected)
                     {
-                        // This must be set before any write on the now-open connection. All four
-                        // print methods use the same value.
-                        _bluetoothSPPService.TimeAfterPrint = 5;
-
-                        // A stored copy count of 0 is treated as one copy. Copies are printed back
-                        // to back on a single connection.
-                        Int32 numCopias = OpcionesUsuario.NumCopiasTurno == 0 ? 1 : OpcionesUsuario.NumCopiasTurno;
-
-                        for (int i = 0; i < numCopias; i++)
+                        try
                         {
-                            // This assumes titulo and listAGAnaliticaValor are not null. Otherwise
-                            // the exception is logged and the printer is left connected, because
-                            // the disconnect below is skipped.
-                            await _bluetoothSPPService.WriteLnFont(titulo.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_BIG, 1, true, false, true, TypefacePrint.Mono);
-                            await _bluetoothSPPService.LineFeed(2);
+                            // This must be set before any write on the now-open connection. All four
+                            // print methods use the same value.
+                            _bluetoothSPPService.TimeAfterPrint = 5;
 
-                            foreach (var analitica in listAGAnaliticaValor)
+                            // A stored copy count of 0 is treated as one copy. Copies are printed back
+                            // to back on a single connection.
+                            Int32 numCopias = OpcionesUsuario.NumCopiasTurno == 0 ? 1 : OpcionesUsuario.NumCopiasTurno;
+
+                            for (int i = 0; i < numCopias; i++)
                             {
-                                await _bluetoothSPPService.WriteLnFont(analitica.ValorGenerico, analitica.ValorNumerico.ToString(), DIMENSIONES_LINEA, SIZE_FONT_BIG, 1, true, false, false, TypefacePrint.Mono);
+                                // This assumes titulo and listAGAnaliticaValor are not null. Otherwise
+                                // the exception is logged once the printer has been disconnected.
+                                await _bluetoothSPPService.WriteLnFont(titulo.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_BIG, 1, true, false, true, TypefacePrint.Mono);
+                                await _bluetoothSPPService.LineFeed(2);
+
+                                foreach (var analitica in listAGAnaliticaValor)
+                                {
+                                    await _bluetoothSPPService.WriteLnFont(analitica.ValorGenerico, analitica.ValorNumerico.ToString(), DIMENSIONES_LINEA, SIZE_FONT_BIG, 1, true, false, false, TypefacePrint.Mono);
+                                }
+
+                                await _bluetoothSPPService.LineFeed(2);
+
+                                await _bluetoothSPPService.WriteLnFont(AppResource.DatosTurno.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Fecha, turnoUva.Fecha.ToString("dd/MM/yyyy"), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                // The counter is zero-padded to at least 6 digits. For example, 42
+                                // prints as 000042, and longer values are not cut.
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Contador, turnoUva.Contador.ToString().PadLeft(6, '0'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Serie, serieTurnoUva?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                // The separator length is the character count, not the pixel width, so
+                                // it depends on the UWP adjustment above.
+                                await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.LineFeed(2);
+
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Ticket.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Cuenta, cuenta?.Nombre, DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.WriteLnFont(AppResource.NumeroDocumento, notaCompra?.NumDocumento, DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Producto, productoServicio?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.LineFeed(4);
                             }
-
-                            await _bluetoothSPPService.LineFeed(2);
-
-                            await _bluetoothSPPService.WriteLnFont(AppResource.DatosTurno.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Fecha, turnoUva.Fecha.ToString("dd/MM/yyyy"), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            // The counter is zero-padded to at least 6 digits. For example, 42
-                            // prints as 000042, and longer values are not cut.
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Contador, turnoUva.Contador.ToString().PadLeft(6, '0'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Serie, serieTurnoUva?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            // The separator length is the character count, not the pixel width, so
-                            // it depends on the UWP adjustment above.
-                            await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.LineFeed(2);
-
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Ticket.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Cuenta, cuenta?.Nombre, DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.WriteLnFont(AppResource.NumeroDocumento, notaCompra?.NumDocumento, DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Producto, productoServicio?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.LineFeed(4);
                         }
-
-                        await DesconectarDispositivoBluetooth();
+                        finally
+                        {
+                            await DesconectarDispositivoBluetooth();
+                        }
                     }
                 }
             }
@@ -347,34 +351,39 @@ namespace EntradaUva.Services.Impresion.ImpresionDirecta
 
                     if (connected)
                     {
-                        _bluetoothSPPService.TimeAfterPrint = 5;
-
-                        Int32 numCopias = OpcionesUsuario.NumCopiasTurno == 0 ? 1 : OpcionesUsuario.NumCopiasTurno;
-
-                        for (int i = 0; i < numCopias; i++)
+                        try
                         {
-                            await _bluetoothSPPService.WriteLnFont(titulo.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_BIG, 1, true, false, true, TypefacePrint.Mono);
-                            await _bluetoothSPPService.LineFeed(2);
+                            _bluetoothSPPService.TimeAfterPrint = 5;
 
-                            await _bluetoothSPPService.WriteLnFont(valor.ToString(), DIMENSIONES_LINEA, SIZE_FONT_BIG, 1, true, false, false, TypefacePrint.Mono);
-                            await _bluetoothSPPService.LineFeed(2);
+                            Int32 numCopias = OpcionesUsuario.NumCopiasTurno == 0 ? 1 : OpcionesUsuario.NumCopiasTurno;
 
-                            await _bluetoothSPPService.WriteLnFont(AppResource.DatosTurno.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Fecha, turnoUva.Fecha.ToString("dd/MM/yyyy"), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Contador, turnoUva.Contador.ToString().PadLeft(6, '0'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Serie, serieTurnoUva?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.LineFeed(2);
+                            for (int i = 0; i < numCopias; i++)
+                            {
+                                await _bluetoothSPPService.WriteLnFont(titulo.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_BIG, 1, true, false, true, TypefacePrint.Mono);
+                                await _bluetoothSPPService.LineFeed(2);
 
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Ticket.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Cuenta, cuenta?.Nombre, DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.WriteLnFont(AppResource.NumeroDocumento, notaCompra?.NumDocumento, DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Producto, productoServicio?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.LineFeed(4);
+                                await _bluetoothSPPService.WriteLnFont(valor.ToString(), DIMENSIONES_LINEA, SIZE_FONT_BIG, 1, true, false, false, TypefacePrint.Mono);
+                                await _bluetoothSPPService.LineFeed(2);
+
+                                await _bluetoothSPPService.WriteLnFont(AppResource.DatosTurno.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Fecha, turnoUva.Fecha.ToString("dd/MM/yyyy"), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Contador, turnoUva.Contador.ToString().PadLeft(6, '0'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Serie, serieTurnoUva?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.LineFeed(2);
+
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Ticket.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Cuenta, cuenta?.Nombre, DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.WriteLnFont(AppResource.NumeroDocumento, notaCompra?.NumDocumento, DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Producto, productoServicio?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.LineFeed(4);
+                            }
                         }
-
-                        await DesconectarDispositivoBluetooth();
+                        finally
+                        {
+                            await DesconectarDispositivoBluetooth();
+                        }
                     }
                 }
             }
@@ -405,80 +414,85 @@ namespace EntradaUva.Services.Impresion.ImpresionDirecta
 
                         if (connected)
                         {
-                            _bluetoothSPPService.TimeAfterPrint = 5;
-
-                            Int32 numCopias = OpcionesUsuario.NumCopiasTurno == 0 ? 1 : OpcionesUsuario.NumCopiasTurno;
-
-                            // The QR is built once, outside the copy loop, and reused for every
-                            // copy. If generation fails it is null and the image is skipped.
-                            var qr = await GetQr(turno);
-
-                            for (int i = 0; i < numCopias; i++)
+                            try
                             {
-                                string titulo = $"{AppResource.Ticket.ToUpper()} {notaCompra.Ticket.Numero}";
-                                await _bluetoothSPPService.WriteLnFont(titulo, DIMENSIONES_LINEA, SIZE_FONT_BIG, 1, true, false, true, TypefacePrint.Mono);
-                                await _bluetoothSPPService.LineFeed(2);
+                                _bluetoothSPPService.TimeAfterPrint = 5;
 
-                                if (!string.IsNullOrEmpty(qr))
+                                Int32 numCopias = OpcionesUsuario.NumCopiasTurno == 0 ? 1 : OpcionesUsuario.NumCopiasTurno;
+
+                                // The QR is built once, outside the copy loop, and reused for every
+                                // copy. If generation fails it is null and the image is skipped.
+                                var qr = await GetQr(turno);
+
+                                for (int i = 0; i < numCopias; i++)
                                 {
-                                    await _bluetoothSPPService.WriteBitmap(qr, 1, 300, DIMENSIONES_LINEA);
+                                    string titulo = $"{AppResource.Ticket.ToUpper()} {notaCompra.Ticket.Numero}";
+                                    await _bluetoothSPPService.WriteLnFont(titulo, DIMENSIONES_LINEA, SIZE_FONT_BIG, 1, true, false, true, TypefacePrint.Mono);
                                     await _bluetoothSPPService.LineFeed(2);
-                                }
 
-                                if (turno != null)
-                                {
-                                    await _bluetoothSPPService.WriteLnFont(AppResource.DatosTurno.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
-                                    await _bluetoothSPPService.WriteLnFont(AppResource.Fecha, turno.Fecha.ToString("dd/MM/yyyy"), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                    await _bluetoothSPPService.WriteLnFont(AppResource.Contador, turno.Contador.ToString("0").PadLeft(6, '0'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                    await _bluetoothSPPService.WriteLnFont(AppResource.Serie, serieTurno?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                    if (!string.IsNullOrEmpty(qr))
+                                    {
+                                        await _bluetoothSPPService.WriteBitmap(qr, 1, 300, DIMENSIONES_LINEA);
+                                        await _bluetoothSPPService.LineFeed(2);
+                                    }
+
+                                    if (turno != null)
+                                    {
+                                        await _bluetoothSPPService.WriteLnFont(AppResource.DatosTurno.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
+                                        await _bluetoothSPPService.WriteLnFont(AppResource.Fecha, turno.Fecha.ToString("dd/MM/yyyy"), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                        await _bluetoothSPPService.WriteLnFont(AppResource.Contador, turno.Contador.ToString("0").PadLeft(6, '0'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                        await _bluetoothSPPService.WriteLnFont(AppResource.Serie, serieTurno?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                        await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                        await _bluetoothSPPService.LineFeed(2);
+                                    }
+
+                                    await _bluetoothSPPService.WriteLnFont(AppResource.Ticket.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
+                                    await _bluetoothSPPService.WriteLnFont(AppResource.Cuenta, notaCompra.Cuenta?.Nombre, DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                    await _bluetoothSPPService.WriteLnFont(AppResource.NumeroDocumento, notaCompra?.NumDocumento, DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                    await _bluetoothSPPService.WriteLnFont(AppResource.Producto, notaCompra.Producto?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                    await _bluetoothSPPService.WriteLnFont(AppResource.PrecioUnd, notaCompra.Ticket.Precio.ToString("0.00"), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                    await _bluetoothSPPService.WriteLnFont(AppResource.Total, notaCompra.TotalImporte.ToString("0.00"), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
                                     await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
                                     await _bluetoothSPPService.LineFeed(2);
-                                }
 
-                                await _bluetoothSPPService.WriteLnFont(AppResource.Ticket.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
-                                await _bluetoothSPPService.WriteLnFont(AppResource.Cuenta, notaCompra.Cuenta?.Nombre, DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                await _bluetoothSPPService.WriteLnFont(AppResource.NumeroDocumento, notaCompra?.NumDocumento, DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                await _bluetoothSPPService.WriteLnFont(AppResource.Producto, notaCompra.Producto?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                await _bluetoothSPPService.WriteLnFont(AppResource.PrecioUnd, notaCompra.Ticket.Precio.ToString("0.00"), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                await _bluetoothSPPService.WriteLnFont(AppResource.Total, notaCompra.TotalImporte.ToString("0.00"), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                await _bluetoothSPPService.LineFeed(2);
-
-                                await _bluetoothSPPService.WriteLnFont(AppResource.Peso.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
-                                // ToString never returns null, so the "-" fallback never applies.
-                                // A null Bruto or Tara prints as an empty value.
-                                await _bluetoothSPPService.WriteLnFont(AppResource.Bruto, notaCompra.Ticket.Bruto.ToString() ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                await _bluetoothSPPService.WriteLnFont(AppResource.Tara, notaCompra.Ticket.Tara.ToString() ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                // The net weight is gross minus tare. If either value is null the
-                                // result is null and "-" is printed. For example, 1500 - 300
-                                // prints 1200.
-                                await _bluetoothSPPService.WriteLnFont(AppResource.Neto, (notaCompra.Ticket.Bruto - notaCompra.Ticket.Tara)?.ToString() ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                await _bluetoothSPPService.LineFeed(2);
-
-                                await _bluetoothSPPService.WriteLnFont(AppResource.Valoracion.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
-                                await _bluetoothSPPService.WriteLnFont(AppResource.Calificacion, notaCompra.Ticket.AGValoracionCalificacion?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                // Missing points print as 0, not "-".
-                                await _bluetoothSPPService.WriteLnFont(AppResource.Puntos, notaCompra.Ticket.ValoracionPuntos.GetValueOrDefault().ToString("0"), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                await _bluetoothSPPService.LineFeed(2);
-
-                                await _bluetoothSPPService.WriteLnFont(AppResource.Analitica.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
-                                // The section header is always printed, even when there are no
-                                // analyses to list under it.
-                                if (notaCompra.Ticket.AGAnaliticasValor?.Count > 0)
-                                {
-                                    foreach (var analitica in notaCompra.Ticket.AGAnaliticasValor)
-                                    {
-                                        await _bluetoothSPPService.WriteLnFont(analitica.TipoAnalitica?.Descripcion, analitica.ValorNumerico.ToString(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                                    }
+                                    await _bluetoothSPPService.WriteLnFont(AppResource.Peso.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
+                                    // ToString never returns null, so the "-" fallback never applies.
+                                    // A null Bruto or Tara prints as an empty value.
+                                    await _bluetoothSPPService.WriteLnFont(AppResource.Bruto, notaCompra.Ticket.Bruto.ToString() ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                    await _bluetoothSPPService.WriteLnFont(AppResource.Tara, notaCompra.Ticket.Tara.ToString() ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                    // The net weight is gross minus tare. If either value is null the
+                                    // result is null and "-" is printed. For example, 1500 - 300
+                                    // prints 1200.
+                                    await _bluetoothSPPService.WriteLnFont(AppResource.Neto, (notaCompra.Ticket.Bruto - notaCompra.Ticket.Tara)?.ToString() ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                    await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
                                     await _bluetoothSPPService.LineFeed(2);
+
+                                    await _bluetoothSPPService.WriteLnFont(AppResource.Valoracion.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
+                                    await _bluetoothSPPService.WriteLnFont(AppResource.Calificacion, notaCompra.Ticket.AGValoracionCalificacion?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                    // Missing points print as 0, not "-".
+                                    await _bluetoothSPPService.WriteLnFont(AppResource.Puntos, notaCompra.Ticket.ValoracionPuntos.GetValueOrDefault().ToString("0"), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                    await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                    await _bluetoothSPPService.LineFeed(2);
+
+                                    await _bluetoothSPPService.WriteLnFont(AppResource.Analitica.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
+                                    // The section header is always printed, even when there are no
+                                    // analyses to list under it.
+                                    if (notaCompra.Ticket.AGAnaliticasValor?.Count > 0)
+                                    {
+                                        foreach (var analitica in notaCompra.Ticket.AGAnaliticasValor)
+                                        {
+                                            await _bluetoothSPPService.WriteLnFont(analitica.TipoAnalitica?.Descripcion, analitica.ValorNumerico.ToString(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                        }
+                                        await _bluetoothSPPService.LineFeed(2);
+                                    }
+
+                                    await _bluetoothSPPService.LineFeed(4);
                                 }
-
-                                await _bluetoothSPPService.LineFeed(4);
                             }
-
-                            await DesconectarDispositivoBluetooth();
+                            finally
+                            {
+                                await DesconectarDispositivoBluetooth();
+                            }
                         }
                     }
                 }
@@ -505,50 +519,55 @@ namespace EntradaUva.Services.Impresion.ImpresionDirecta
 
                     if (connected)
                     {
-                        _bluetoothSPPService.TimeAfterPrint = 5;
-
-                        Int32 numCopias = OpcionesUsuario.NumCopiasTurno == 0 ? 1 : OpcionesUsuario.NumCopiasTurno;
-
-                        var qr = await GetQr(turno);
-
-                        for (int i = 0; i < numCopias; i++)
+                        try
                         {
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Turno.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_BIG, 1, true, false, true, TypefacePrint.Mono);
-                            await _bluetoothSPPService.WriteLn();
+                            _bluetoothSPPService.TimeAfterPrint = 5;
 
-                            // The logo is looked up again for every copy and only printed when the
-                            // option is enabled and a logo is stored.
-                            if (OpcionesUsuario?.ImprimirLogo ?? false)
+                            Int32 numCopias = OpcionesUsuario.NumCopiasTurno == 0 ? 1 : OpcionesUsuario.NumCopiasTurno;
+
+                            var qr = await GetQr(turno);
+
+                            for (int i = 0; i < numCopias; i++)
                             {
-                                var logo = await GetLogo();
-                                if (!string.IsNullOrEmpty(logo))
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Turno.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_BIG, 1, true, false, true, TypefacePrint.Mono);
+                                await _bluetoothSPPService.WriteLn();
+
+                                // The logo is looked up again for every copy and only printed when the
+                                // option is enabled and a logo is stored.
+                                if (OpcionesUsuario?.ImprimirLogo ?? false)
                                 {
-                                    await _bluetoothSPPService.WriteBitmap(logo, 1, 400, DIMENSIONES_LINEA);
+                                    var logo = await GetLogo();
+                                    if (!string.IsNullOrEmpty(logo))
+                                    {
+                                        await _bluetoothSPPService.WriteBitmap(logo, 1, 400, DIMENSIONES_LINEA);
+                                        await _bluetoothSPPService.WriteLn();
+                                    }
+                                }
+
+                                await _bluetoothSPPService.WriteLn();
+
+                                await _bluetoothSPPService.WriteLnFont(turno.Valor, DIMENSIONES_LINEA, SIZE_FONT_BIG, 1, true, false, false, TypefacePrint.Mono);
+                                await _bluetoothSPPService.WriteLn();
+
+                                if (!string.IsNullOrEmpty(qr))
+                                {
+                                    await _bluetoothSPPService.WriteBitmap(qr, 1, 300, DIMENSIONES_LINEA);
                                     await _bluetoothSPPService.WriteLn();
                                 }
+
+                                await _bluetoothSPPService.WriteLnFont(AppResource.DatosTurno.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Fecha, turno.Fecha.ToString("dd/MM/yyyy"), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Contador, turno.Contador.ToString().PadLeft(6, '0'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Orden, turno.Orden.ToString(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.WriteLnFont(AppResource.Serie, serie?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
+                                await _bluetoothSPPService.LineFeed(4);
                             }
-
-                            await _bluetoothSPPService.WriteLn();
-
-                            await _bluetoothSPPService.WriteLnFont(turno.Valor, DIMENSIONES_LINEA, SIZE_FONT_BIG, 1, true, false, false, TypefacePrint.Mono);
-                            await _bluetoothSPPService.WriteLn();
-
-                            if (!string.IsNullOrEmpty(qr))
-                            {
-                                await _bluetoothSPPService.WriteBitmap(qr, 1, 300, DIMENSIONES_LINEA);
-                                await _bluetoothSPPService.WriteLn();
-                            }
-
-                            await _bluetoothSPPService.WriteLnFont(AppResource.DatosTurno.ToUpper(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0, true, true);
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Fecha, turno.Fecha.ToString("dd/MM/yyyy"), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Contador, turno.Contador.ToString().PadLeft(6, '0'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Orden, turno.Orden.ToString(), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.WriteLnFont(AppResource.Serie, serie?.Nombre ?? "-", DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.WriteLnFont(string.Empty.PadRight(NUM_CARACTERES_LINEA, '-'), DIMENSIONES_LINEA, SIZE_FONT_NORMAL, 0);
-                            await _bluetoothSPPService.LineFeed(4);
                         }
-
-                        await DesconectarDispositivoBluetooth();
+                        finally
+                        {
+                            await DesconectarDispositivoBluetooth();
+                        }
                     }
                 }
             }
