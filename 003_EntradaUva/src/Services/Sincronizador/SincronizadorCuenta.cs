@@ -112,9 +112,9 @@ namespace EntradaUva.Services.Sincronizador
                 }
 
                 await _webService.BorrarEntidadesCambios(cuentasIdEliminadas, TipoEntidadCambio.Cuentas);
-                // Confirmed deletions are dropped here so they are not recreated by the upsert
+                // All deletions are dropped here so they are not recreated by the upsert
                 // below.
-                itemsResponse = itemsResponse.Where(w => !cuentasIdEliminadas.Contains(w.Id)).ToList();
+                itemsResponse = itemsResponse.Where(w => !cuentasEliminadas.Contains(w)).ToList();
             }
 
             var cuentasIdActualizadas = new List<int>();
