@@ -90,8 +90,8 @@ public class AnalizadorViewModel : PuestoViewModelBase
     }
 
     /// <summary>
-    /// Async void because it is an event handler; an exception thrown here is not caught by this
-    /// method and cannot be awaited by the raiser.
+    /// Async void because it is an event handler; an exception thrown here is logged by this
+    /// method, since the raiser cannot await it.
     /// </summary>
     async private void OnAGAnaliticasChanged(IEnumerable<AGAnaliticaValor> valores)
     {
@@ -104,6 +104,10 @@ public class AnalizadorViewModel : PuestoViewModelBase
             OnPropertyChanged(nameof(Entity));
             OnPropertyChanged(nameof(PuntosValoracion));
             OnPropertyChanged(nameof(IsValoracionVisible));
+        }
+        catch (Exception ex)
+        {
+            GlobalValues.LOG.WriteLogErr(typeof(AnalizadorViewModel).ToString(), nameof(OnAGAnaliticasChanged), ex);
         }
         finally
         {
