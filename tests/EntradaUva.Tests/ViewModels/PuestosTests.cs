@@ -139,6 +139,21 @@ namespace EntradaUva.Tests.ViewModels
         }
 
         [Fact]
+        public async Task UnTurnoSinNotaNoGuardaEnLaNotaDelTurnoAnterior()
+        {
+            var turno = await TurnoConNota(new AGTicket { Bruto = 15480 });
+            var puesto = (PesoTaraViewModel)(await AbrirPuesto<PesoTaraViewModel>(typeof(PesoTaraView), turno)).BindingContext;
+
+            puesto.TurnoUva = await WebService.CreateTurno(11);
+            await PantallasPruebas.Esperar(() => !puesto.VisibleControlNotaCompra);
+            puesto.Peso = 5200;
+            puesto.SaveCommand.Execute(null);
+
+            await PantallasPruebas.Esperar(() => PantallasPruebas.Avisos.Contains(PantallasPruebas.Texto("NoExisteNotaCompra")));
+            Assert.Null((await WebService.GetNotaCompraByIdTurno(turno.Id)).Ticket.Tara);
+        }
+
+        [Fact]
         public async Task NoSeBorraUnaSerieConTurnos()
         {
             Assert.True(await WebService.ValidateCredenciales(ServidorPruebas.Operador));

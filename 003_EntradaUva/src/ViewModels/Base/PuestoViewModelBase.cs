@@ -42,6 +42,7 @@ namespace EntradaUva.ViewModels.Base
         private bool _isAccesoPuestosVisible;
         private List<TipoPuestoEnum> _puestos;
         private bool _isGetNotaCompraBlocked;
+        private int? _idTurnoUvaPendiente;
 
         protected abstract TipoPuestoEnum TipoPuesto { get; }
 
@@ -459,10 +460,11 @@ namespace EntradaUva.ViewModels.Base
 
         protected virtual async Task GetNotaCompra(int idTurnoUvaNubbix)
         {
-            // A reload is dropped, not queued, while another one is running. The flag is cleared
-            // in finally so a failed call does not block later loads.
+            // A reload requested while another one is running is kept and run once that one ends.
+            // The flag is cleared in finally so a failed call does not block later loads.
             if (_isGetNotaCompraBlocked)
             {
+                _idTurnoUvaPendiente = idTurnoUvaNubbix;
                 return;
             }
 
@@ -474,7 +476,7 @@ namespace EntradaUva.ViewModels.Base
 
                 var nc = await WebService.GetNotaCompraByIdTurno(idTurnoUvaNubbix);
                 // A null note, or one with Id 0, counts as "no note for this shift". The loaded
-                // state is then left as it was and only the station access list is refreshed.
+                // note, account and product are then cleared and the station access list is refreshed.
                 if (nc != null &&
                     nc.Id != 0
                    )
@@ -496,6 +498,10 @@ namespace EntradaUva.ViewModels.Base
                 }
                 else
                 {
+                    NotaCompra = null;
+                    Cuenta = null;
+                    Producto = null;
+                    VisibleControlNotaCompra = false;
                     LoadAccesoPuestos();
                 }
             }
@@ -508,6 +514,13 @@ namespace EntradaUva.ViewModels.Base
                 _isGetNotaCompraBlocked = false;
 
                 FinishOcupado();
+
+                if (_idTurnoUvaPendiente != null)
+                {
+                    var idPendiente = _idTurnoUvaPendiente.Value;
+                    _idTurnoUvaPendiente = null;
+                    await GetNotaCompra(idPendiente);
+                }
             }
         }
 
