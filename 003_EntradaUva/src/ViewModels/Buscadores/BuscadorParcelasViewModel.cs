@@ -62,7 +62,7 @@ namespace EntradaUva.ViewModels.Buscadores
             var items = await SqliteService.GetItemsWithChildrenAsync<CuentaAGParcela>(o => o.IdCuenta == _cuenta.Id, false);
             Items = items != null ? items.Select(o => o.AGParcela).ToList() : null;
             // The filtered list starts as a copy, so later filtering does not change Items.
-            ItemsFiltrados = new List<AGParcela>(Items);
+            ItemsFiltrados = Items != null ? new List<AGParcela>(Items) : new List<AGParcela>();
 
 
         }
