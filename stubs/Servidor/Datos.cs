@@ -5,6 +5,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -92,12 +94,15 @@ namespace Servidor
             }
         }
 
-        public JObject Permisos(string suscripcion, string usuario)
+        /// <summary>
+        /// The user's permissions, or null when the user or the MD5 of the password is wrong.
+        /// </summary>
+        public JObject Permisos(string suscripcion, string usuario, string md5Password)
         {
             lock (_cerrojo)
             {
                 var fila = Usuario(suscripcion, usuario);
-                if (fila == null)
+                if (fila == null || !string.Equals(Md5((string)fila["Password"]), md5Password, StringComparison.Ordinal))
                 {
                     return null;
                 }
@@ -138,6 +143,11 @@ namespace Servidor
             return Tabla("Usuarios").OfType<JObject>()
                 .FirstOrDefault(u => string.Equals((string)u["Suscripcion"], suscripcion, StringComparison.OrdinalIgnoreCase)
                                   && string.Equals((string)u["Usuario"], usuario, StringComparison.OrdinalIgnoreCase));
+        }
+
+        private static string Md5(string texto)
+        {
+            return Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(texto))).ToLowerInvariant();
         }
 
         #endregion

@@ -67,9 +67,9 @@ app.MapGet("/api/v2/seguridadinternet/tokenUsuarioTpv", (HttpRequest peticion) =
     return tokenUsuario == null ? V2(false, "Sesión desconocida", null) : V2(true, null, tokenUsuario);
 });
 
-// The password comes as an MD5 and is not checked, as the app may send the MD5 of an empty one.
+// The password comes as the MD5 of the user's password.
 app.MapGet("/api/v3/SeguridadInternet/permisosUsuario", (HttpRequest peticion) =>
-    V3(datos.Permisos(peticion.Query["suscripcion"], peticion.Query["usuario"])));
+    V3(datos.Permisos(peticion.Query["suscripcion"], peticion.Query["usuario"], peticion.Query["password"])));
 
 app.MapGet("/api/v2/seguridadinternet/logout", (HttpRequest peticion) =>
     datos.Logout(Token(peticion)) ? V2(true, null, true) : V2(false, "Sesión desconocida", false));

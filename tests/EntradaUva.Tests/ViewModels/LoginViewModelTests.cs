@@ -19,6 +19,7 @@ namespace EntradaUva.Tests.ViewModels
         {
             await PantallasPruebas.Preparar();
             await BaseDatosPruebas.SqliteService.DeleteAllAsync<Credenciales>(false);
+            await BaseDatosPruebas.SqliteService.DeleteAllAsync<PermisosUsuario>(false);
             var login = PantallasPruebas.Visible<LoginViewModel>();
             login.Credenciales = ServidorPruebas.Operador;
 
@@ -30,6 +31,8 @@ namespace EntradaUva.Tests.ViewModels
             var guardadas = await BaseDatosPruebas.SqliteService.GetItemsAsync<Credenciales>();
             Assert.Equal("operador", guardadas.Single().Usuario);
             Assert.Equal(string.Empty, guardadas.Single().Password);
+            // Los permisos se piden con la contrasena tecleada, aunque no se recuerde.
+            Assert.True((await BaseDatosPruebas.SqliteService.GetItemsAsync<PermisosUsuario>()).Single().EsAdministrador);
         }
 
         [Fact]

@@ -392,6 +392,7 @@ namespace EntradaUva.ViewModels.Login
 
         private async Task SaveCredenciales()
         {
+            string password = Credenciales.Password;
             try
             {
                 if (!Credenciales.RecordarPassword)
@@ -410,6 +411,10 @@ namespace EntradaUva.ViewModels.Login
             catch (Exception ex)
             {
                 GlobalValues.LOG.WriteLogErr(typeof(LoginViewModel).ToString(), "SaveCredenciales", ex);
+            }
+            finally
+            {
+                Credenciales.Password = password;
             }
         }
 
