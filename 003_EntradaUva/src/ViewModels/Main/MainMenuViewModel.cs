@@ -88,9 +88,9 @@ namespace EntradaUva.ViewModels.Main
             _webService = webService;
             _logService = logService;
             
-            // The menu loads in the background so the constructor does not wait. Menu and the busy
-            // state are set off the UI thread; failures are only logged.
-            _ = Task.Run(async () =>
+            // The menu loads asynchronously so the constructor does not wait. Menu and the busy
+            // state are set on the UI thread; failures are only logged.
+            Device.BeginInvokeOnMainThread(async () =>
             {
                 try
                 {
@@ -142,13 +142,18 @@ namespace EntradaUva.ViewModels.Main
                 if (await _dialogService.ConfirmationAction(AppResource.AskLogout, AppResource.CerrarSesion))
                 {
                     // result is assigned inside try and read after finally. If LogOut throws, the
-                    // exception leaves this async void method before result is used.
+                    // exception is logged and result is false.
                     bool result;
                     try
                     {
                         InitOcupado(AppResource.CerrandoSesion);
                         //Se ejecuta el proceso de logout
                         result = await _webService.LogOut();
+                    }
+                    catch (Exception ex)
+                    {
+                        _logService.WriteLogErr(typeof(MainMenuViewModel).ToString(), nameof(LogoutExecute), ex);
+                        result = false;
                     }
                     finally
                     {
