@@ -52,13 +52,13 @@ namespace EntradaUva.Views.Base
         }
 
         /// <summary>
-        /// Shared by both properties, but newValue is a List only for CustomToolbarItems; when
-        /// AllowDelete changes, the cast gives null and the custom items are dropped from the
-        /// rebuilt toolbar.
+        /// Shared by both properties, so the custom items are read from the view itself rather
+        /// than from newValue, keeping them in the rebuilt toolbar when AllowDelete changes.
         /// </summary>
         private static void ToolbarItemsChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            (bindable as CrudBaseView)?.SetToolbarItems(newValue as List<ToolbarItem>);
+            var view = bindable as CrudBaseView;
+            view?.SetToolbarItems(view.CustomToolbarItems);
         }
 
         /// <summary>
