@@ -947,8 +947,8 @@ namespace EntradaUva.ViewModels.TomaDatos
         }
 
         /// <summary>
-        /// This is an event handler, so it is async void. Any exception it lets through is not
-        /// passed back to the event source.
+        /// This is an event handler, so it is async void. An exception thrown here is logged by
+        /// this method, since the event source cannot await it.
         /// </summary>
         private async void OnAGAnaliticasChanged(IEnumerable<AGAnaliticaValor> valores)
         {
@@ -961,6 +961,10 @@ namespace EntradaUva.ViewModels.TomaDatos
                 OnPropertyChanged(nameof(Entity));
                 OnPropertyChanged(nameof(PuntosValoracion));
                 OnPropertyChanged(nameof(IsValoracionVisible));
+            }
+            catch (Exception ex)
+            {
+                GlobalValues.LOG.WriteLogErr(typeof(TomaDatosViewModel).ToString(), nameof(OnAGAnaliticasChanged), ex);
             }
             finally
             {
