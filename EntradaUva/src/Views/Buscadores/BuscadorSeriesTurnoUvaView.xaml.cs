@@ -1,8 +1,6 @@
 using Xamarin.Forms.Xaml;
 
-namespace EntradaUva
-.Views
-.Buscadores
+namespace EntradaUva.Views.Buscadores
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class BuscadorSeriesTurnoUvaView
