@@ -10,7 +10,7 @@ namespace EntradaUva.Views.Opciones
 {
     public partial class OpcionesUtilsPage : ViewBase
     {
-        private sealed partial class n
+        private sealed partial class RadioButtonTemplate
         {
             internal object LoadDataTemplate()
             {
