@@ -323,16 +323,16 @@ namespace Rendara.XamarinBluetoohAndroid.Servicios
                         }
                         else if (textoAlineacionEnum == (int)Rendara.XamarinBluetoohBase.ImpresionTextoAlineacionEnum.Derecha)
                         {
-                            byte[] alignmentCenter = new byte[3] { 0x1b, 0x61, 0x02 };
-                            _posPtr.SendByte(alignmentCenter);
+                            byte[] alignmentRight = new byte[3] { 0x1b, 0x61, 0x02 };
+                            _posPtr.SendByte(alignmentRight);
                         }
                         else
                         {
                             // Any other alignment sends ESC @ (printer initialise) instead of a
                             // justification command. This resets the printer to its default left
                             // alignment, along with any other settings made earlier.
-                            byte[] alignmentCenter = new byte[2] { 0x1b, 0x40 };
-                            _posPtr.SendByte(alignmentCenter);
+                            byte[] printerInit = new byte[2] { 0x1b, 0x40 };
+                            _posPtr.SendByte(printerInit);
                         }
                         _posPtr.SendByte(imageBuffer);
                     }

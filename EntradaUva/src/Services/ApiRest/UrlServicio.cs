@@ -733,15 +733,15 @@ namespace EntradaUva.Services.ApiRest
 
 		private static string GetUrlAnalizador(TipoUrlServicio servicio)
 		{
-			string urlAGDispositivo = "/api/v3/analiticauva/{0}";
+			string urlAnaliticaUva = "/api/v3/analiticauva/{0}";
 			switch (servicio)
 			{
 				case TipoUrlServicio.GetAnaliticas:
 					// The empty segment gives "/api/v3/analiticauva/" with a trailing slash, while
 					// the save path gets "savemobileepa".
-					return string.Format(urlAGDispositivo, "");
+					return string.Format(urlAnaliticaUva, "");
 				case TipoUrlServicio.SaveAnaliticas:
-					return string.Format(urlAGDispositivo, "savemobileepa");
+					return string.Format(urlAnaliticaUva, "savemobileepa");
 				default:
 					throw new ArgumentException("servicio");
 			}

@@ -37,8 +37,8 @@ namespace EntradaUva.Services.Sincronizador
                 var credencialesGuardadas = await _sqliteService.GetItemsAsync<Credenciales>();
                 Credenciales credenciales = credencialesGuardadas.FirstOrDefault();
 
-                var cAPPARG = await _sqliteService.GetItemsAsync<Configuracion>();
-                Configuracion configuracion = cAPPARG.FirstOrDefault();
+                var configuraciones = await _sqliteService.GetItemsAsync<Configuracion>();
+                Configuracion configuracion = configuraciones.FirstOrDefault();
 
                 // Any error is caught and logged, so on failure the method simply returns without
                 // a rebuilt database.
@@ -75,15 +75,15 @@ namespace EntradaUva.Services.Sincronizador
         {
             try
             {
-                var x = DependencyService.Get<ISqliteClientService>();
-                SQLiteAsyncConnection c = x.GetConnection();
+                var sqliteClient = DependencyService.Get<ISqliteClientService>();
+                SQLiteAsyncConnection conexion = sqliteClient.GetConnection();
 
-                if (c != null)
+                if (conexion != null)
                 {
-                    await c.CloseAsync();
+                    await conexion.CloseAsync();
                 }
 
-                File.Delete(x.GetPath());
+                File.Delete(sqliteClient.GetPath());
             }
             catch (Exception ex)
             {

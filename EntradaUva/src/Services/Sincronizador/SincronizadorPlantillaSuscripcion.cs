@@ -20,19 +20,19 @@ namespace EntradaUva.Services.Sincronizador
             {
                 ISqliteService sqliteService = Rendara.XamarinViewModelsBase.Locator.Instance.Resolve<ISqliteService>();
                 IWebService webService = Rendara.XamarinViewModelsBase.Locator.Instance.Resolve<EntradaUva.Services.WebService.IWebService>();
-                List<SuscripcionPlantilla> sPlantillas = await sqliteService.GetItemsWithChildrenAsync<SuscripcionPlantilla>();
-                SuscripcionPlantilla plantilla = sPlantillas?.FirstOrDefault();
+                List<SuscripcionPlantilla> plantillasGuardadas = await sqliteService.GetItemsWithChildrenAsync<SuscripcionPlantilla>();
+                SuscripcionPlantilla plantilla = plantillasGuardadas?.FirstOrDefault();
 
-                SuscripcionPlantilla p = await webService.GetSuscripcionPlantilla();
+                SuscripcionPlantilla plantillaServidor = await webService.GetSuscripcionPlantilla();
                 // A null response leaves the stored template untouched and still counts as a
                 // successful sync.
-                if( p != null )
+                if( plantillaServidor != null )
                 {
                     // Reusing the stored record's Id makes the save overwrite the existing
                     // template instead of adding a second row; with nothing stored the Id is 0, so
                     // a new row is created.
-                    p.Id = plantilla?.Id ?? 0;
-                    await sqliteService.SaveItemAsync<SuscripcionPlantilla>(p);
+                    plantillaServidor.Id = plantilla?.Id ?? 0;
+                    await sqliteService.SaveItemAsync<SuscripcionPlantilla>(plantillaServidor);
                 }
                 return true;
 

@@ -185,7 +185,7 @@ namespace EntradaUva.Services.Sincronizador
         /// </summary>
         protected async virtual Task<bool> ProcessItemsResponse<R>(List<R> itemsResponse, bool cargaInicial = false) where R : BaseItemNubbix, new()
         {
-            List<R> tiposImpuestosAGuardar = new List<R>();
+            List<R> itemsAGuardar = new List<R>();
 
             if (itemsResponse != null && itemsResponse.Any())
             {
@@ -216,10 +216,10 @@ namespace EntradaUva.Services.Sincronizador
                             }
                             else
                             {
-                                var proveedorGuardado = itemsAGuardarBatch.Find(w => w.IdNubbix == itemResponse.Id);
-                                if (proveedorGuardado != null)
+                                var itemGuardado = itemsAGuardarBatch.Find(w => w.IdNubbix == itemResponse.Id);
+                                if (itemGuardado != null)
                                 {
-                                    await UpdateItem(proveedorGuardado, itemResponse);
+                                    await UpdateItem(itemGuardado, itemResponse);
                                 }
                                 else
                                 {
@@ -228,11 +228,11 @@ namespace EntradaUva.Services.Sincronizador
                             }
                         }
 
-                        tiposImpuestosAGuardar.AddRange(itemsAGuardarBatch);
+                        itemsAGuardar.AddRange(itemsAGuardarBatch);
                     }
                 }
 
-                await SqliteService.SaveItemsAsync(tiposImpuestosAGuardar);
+                await SqliteService.SaveItemsAsync(itemsAGuardar);
             }
 
             return true;
@@ -293,11 +293,11 @@ namespace EntradaUva.Services.Sincronizador
         /// </summary>
         private async Task<R> CreateItem<R>(R itemResponse) where R : BaseItemNubbix, new()
         {
-            R proveedornNuevo = new R();
+            R itemNuevo = new R();
 
-            await UpdateItem(proveedornNuevo, itemResponse);
+            await UpdateItem(itemNuevo, itemResponse);
 
-            return proveedornNuevo;
+            return itemNuevo;
         }
 
         protected override string GetItemsGetterUri()

@@ -329,13 +329,13 @@ namespace EntradaUva.ViewModels.Analizador
                 var index = AGAnaliticaValores.IndexOf(v);
                 // The JSON round trip hands the popup a separate IndexAGAnaliticaValor. Edits made
                 // there do not touch the listed item until the result message replaces it.
-                var aux = JsonConvert.DeserializeObject<IndexAGAnaliticaValor>(JsonConvert.SerializeObject(v));
+                var copiaValor = JsonConvert.DeserializeObject<IndexAGAnaliticaValor>(JsonConvert.SerializeObject(v));
                 if(index >= 0)
                 {
-                    aux.Index = index;
+                    copiaValor.Index = index;
                 }
                 
-                await NavigateToAGAnaliticaValor(aux);
+                await NavigateToAGAnaliticaValor(copiaValor);
             }
         }
 

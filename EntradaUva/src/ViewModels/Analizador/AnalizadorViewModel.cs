@@ -206,22 +206,22 @@ public class AnalizadorViewModel : PuestoViewModelBase
 
     protected override async Task<AGTicket> AdapterToNubbix()
     {
-        var valorLocal = await base.AdapterToNubbix();
+        var ticketNubbix = await base.AdapterToNubbix();
         // The local grade id is replaced by its central-system id; if the local row is not found,
         // the id sent becomes null.
-        if (valorLocal.IdAGValoracionCalificacion > 0)
+        if (ticketNubbix.IdAGValoracionCalificacion > 0)
         {
-            var valoracionCalificacion = await SqliteService.GetItemWithChildrenAsync<AGValoracionCalificacion>(valorLocal.IdAGValoracionCalificacion.Value);
-            valorLocal.IdAGValoracionCalificacion = valoracionCalificacion?.IdNubbix;
+            var valoracionCalificacion = await SqliteService.GetItemWithChildrenAsync<AGValoracionCalificacion>(ticketNubbix.IdAGValoracionCalificacion.Value);
+            ticketNubbix.IdAGValoracionCalificacion = valoracionCalificacion?.IdNubbix;
         }
         // The values sent are copies, so they take the server's analysis-type ids while those on
         // screen keep the local ones.
-        foreach (var valor in valorLocal.AGAnaliticasValor ?? new List<AGAnaliticaValor>())
+        foreach (var valor in ticketNubbix.AGAnaliticasValor ?? new List<AGAnaliticaValor>())
         {
             valor.IdTipoAnalitica = (await SqliteService.GetItemsAsync<AGTipoAnalitica>(w => w.Id == valor.IdTipoAnalitica)).FirstOrDefault()?.IdNubbix ?? 0;
         }
 
-        return valorLocal;
+        return ticketNubbix;
     }
 
     /// <summary>

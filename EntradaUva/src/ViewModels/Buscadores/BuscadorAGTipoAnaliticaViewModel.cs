@@ -34,18 +34,18 @@ namespace EntradaUva.ViewModels.Buscadores
         /// Nombre is assumed non-null here; the exact match and the accent-insensitive contains
         /// test both use the trimmed upper-case form.
         /// </summary>
-        private bool ContainsNombre(AGTipoAnalitica destino)
+        private bool ContainsNombre(AGTipoAnalitica tipoAnalitica)
         {
             var info = CultureInfo.InvariantCulture.CompareInfo;
-            return destino.Nombre.ToString().ToUpper().Trim() == TextoBuscado.ToUpper().Trim() || info.IndexOf(destino.Nombre.ToUpper().Trim(), TextoBuscado.ToUpper().Trim(), CompareOptions.IgnoreNonSpace) > -1;
+            return tipoAnalitica.Nombre.ToString().ToUpper().Trim() == TextoBuscado.ToUpper().Trim() || info.IndexOf(tipoAnalitica.Nombre.ToUpper().Trim(), TextoBuscado.ToUpper().Trim(), CompareOptions.IgnoreNonSpace) > -1;
         }
         /// <summary>
         /// An empty description never matches, so matching rests on the name alone.
         /// </summary>
-        private bool ContainsDescripcion(AGTipoAnalitica destino)
+        private bool ContainsDescripcion(AGTipoAnalitica tipoAnalitica)
         {
             var info = CultureInfo.InvariantCulture.CompareInfo;
-            return !string.IsNullOrEmpty(destino.Descripcion) && info.IndexOf(destino.Descripcion.ToUpper().Trim(), TextoBuscado.ToUpper().Trim(), CompareOptions.IgnoreNonSpace) > -1;
+            return !string.IsNullOrEmpty(tipoAnalitica.Descripcion) && info.IndexOf(tipoAnalitica.Descripcion.ToUpper().Trim(), TextoBuscado.ToUpper().Trim(), CompareOptions.IgnoreNonSpace) > -1;
         }
     }
 

@@ -33,13 +33,10 @@ namespace EntradaUva.ViewModels.Buscadores
         {
             // A vehicle matches by type or plate; the textoBuscado argument is not used, the
             // filter reads TextoBuscado.
-            return Items.FindAll(o => ContainsNombre(o) || ContainsMatricula(o));
+            return Items.FindAll(o => ContainsTipoVehiculo(o) || ContainsMatricula(o));
         }
 
-        /// <summary>
-        /// Despite its name, this compares the vehicle type, not a name.
-        /// </summary>
-        private bool ContainsNombre(Vehiculo vehiculo)
+        private bool ContainsTipoVehiculo(Vehiculo vehiculo)
         {
             // A vehicle with no type matches only an empty search.
             if (string.IsNullOrEmpty(vehiculo.TipoVehiculo))

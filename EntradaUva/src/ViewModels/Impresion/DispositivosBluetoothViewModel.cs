@@ -149,7 +149,7 @@ namespace EntradaUva.ViewModels.Impresion
                         // calling screen can open its own connection.
                         await this._bluetoothServiceSPP.Disconnect();
 
-                        var tst = new PrintPage()
+                        var paginaPrueba = new PrintPage()
                         {
                             Dispositivo = device,
                             TextoImprimir = "Una prueba\nDos prueba\n",
@@ -160,7 +160,7 @@ namespace EntradaUva.ViewModels.Impresion
                         // it goes back to the caller through MessagingCenter, keyed by Mensaje.
                         if (this.Mensaje == null)
                         {
-                            await this._navigationService.NavigateToAsync<PrintBluetoothViewModel>(tst);
+                            await this._navigationService.NavigateToAsync<PrintBluetoothViewModel>(paginaPrueba);
                         }
                         else
                         {

@@ -572,12 +572,12 @@ namespace EntradaUva.ViewModels.TomaDatos
         /// </summary>
         private async Task AddParcela()
         {
-            AGParcela provincia = GlobalValues.LastParcela == null ? default : (AGParcela)GlobalValues.LastParcela.Clone();
+            AGParcela ultimaParcela = GlobalValues.LastParcela == null ? default : (AGParcela)GlobalValues.LastParcela.Clone();
             AGParcela parcela = new AGParcela();
-            if (provincia != null)
+            if (ultimaParcela != null)
             {
-                parcela.Provincia = provincia.Provincia;
-                parcela.Termino = provincia.Termino;
+                parcela.Provincia = ultimaParcela.Provincia;
+                parcela.Termino = ultimaParcela.Termino;
             }
             await LoadParcela(parcela);
         }

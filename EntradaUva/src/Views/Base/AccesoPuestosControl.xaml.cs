@@ -158,21 +158,21 @@ namespace EntradaUva.Views.Base
         {
             ResourceHelper helper = new ResourceHelper();
 
-            var azul = (Color)helper.GetResourceValue("Azul");
+            var color = (Color)helper.GetResourceValue("Azul");
             var verde = (Color)helper.GetResourceValue("Verde");
 
             switch (tipo)
             {
                 case TipoPuestoEnum.TomaDatos:
                     if (NotaCompra != null && NotaCompra.Id != 0)
-                        azul = verde;
+                        color = verde;
                     break;
                 case TipoPuestoEnum.Peso:
                     if (NotaCompra != null
                         && NotaCompra.Id != 0
                         && NotaCompra.Ticket?.Bruto > 0)
                     {
-                        azul = verde;
+                        color = verde;
                     }
                     break;
                 case TipoPuestoEnum.Tara:
@@ -180,7 +180,7 @@ namespace EntradaUva.Views.Base
                         && NotaCompra.Id != 0
                         && NotaCompra.Ticket?.Tara > 0)
                     {
-                        azul = verde;
+                        color = verde;
                     }
                     break;
                 case TipoPuestoEnum.Analitica:
@@ -188,7 +188,7 @@ namespace EntradaUva.Views.Base
                         && NotaCompra.Id != 0
                         && NotaCompra.Ticket?.AGAnaliticasValor?.Count > 0)
                     {
-                        azul = verde;
+                        color = verde;
                     }
                     break;
                 case TipoPuestoEnum.Descarga:
@@ -196,12 +196,12 @@ namespace EntradaUva.Views.Base
                         && NotaCompra.Id != 0
                         && NotaCompra.Ticket?.IdAGDestinoDescarga > 0)
                     {
-                        azul = verde;
+                        color = verde;
                     }
                     break;
             }
 
-            return azul;
+            return color;
         }
 
         private string GetLabelText(TipoPuestoEnum tipo)

@@ -25,14 +25,14 @@ namespace EntradaUva.Services.Impresion.ImpresionRazor
         {
             // The serialize-then-deserialize round trip copies the NotaCompra properties whose
             // JSON names match fields of the template model. The extra context is then set on top.
-            var AnaliticaRazor = JsonConvert.DeserializeObject<AnaliticaRazor>(JsonConvert.SerializeObject(notaCompra));
-            AnaliticaRazor.TurnoUva = turnoUva;
-            AnaliticaRazor.SerieTurnoUva = serieTurnoUva;
-            AnaliticaRazor.Cuenta = cuenta;
-            AnaliticaRazor.ProductoServicio = productoServicio;
-            AnaliticaRazor.Titulo = titulo;
-            AnaliticaRazor.ListAGAnaliticaValor = listAGAnaliticaValor;
-            var template = new AnaliticaTemplate { Model = AnaliticaRazor };
+            var analiticaRazor = JsonConvert.DeserializeObject<AnaliticaRazor>(JsonConvert.SerializeObject(notaCompra));
+            analiticaRazor.TurnoUva = turnoUva;
+            analiticaRazor.SerieTurnoUva = serieTurnoUva;
+            analiticaRazor.Cuenta = cuenta;
+            analiticaRazor.ProductoServicio = productoServicio;
+            analiticaRazor.Titulo = titulo;
+            analiticaRazor.ListAGAnaliticaValor = listAGAnaliticaValor;
+            var template = new AnaliticaTemplate { Model = analiticaRazor };
             var html = template.GenerateString();
 
             Imprimir(html, titulo);
