@@ -141,8 +141,6 @@ namespace EntradaUva
         /// </summary>
         private void InitSynchronizer()
         {
-            var sqliteService = Locator.Instance.Resolve<ISqliteService>();
-
             if (!_stopWatch.IsRunning) {
                 _stopWatch.Start();
             }

@@ -394,7 +394,7 @@ namespace EntradaUva.ViewModels.Analizador
                         {
                             AGAnaliticaValores.Remove(item);
                         }
-                        AGAnaliticaValores.Insert(0, (AGAnaliticaValor)arg);
+                        AGAnaliticaValores.Insert(0, arg);
                     }
                     else
                     {
@@ -403,7 +403,7 @@ namespace EntradaUva.ViewModels.Analizador
                         // assumes the list has not shrunk below that index while the popup was
                         // open, or RemoveAt throws.
                         AGAnaliticaValores.RemoveAt(arg.Index.GetValueOrDefault());
-                        AGAnaliticaValores.Insert(arg.Index.GetValueOrDefault(), (AGAnaliticaValor)arg);
+                        AGAnaliticaValores.Insert(arg.Index.GetValueOrDefault(), arg);
                     }
                     OnAGAnaliticasChanged?.Invoke(AGAnaliticaValores);
                 }

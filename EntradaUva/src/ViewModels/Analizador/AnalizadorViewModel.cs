@@ -32,17 +32,9 @@ public class AnalizadorViewModel : PuestoViewModelBase
     {
         get
         {
-            var opcionesUsuario = OpcionesUsuario;
-
-            var opcionesUsuarioAGDispositivos = opcionesUsuario?.OpcionesUsuarioAGDispositivo;
-
             // Only the first configured device option is used; with no options or no user options
             // the default is null.
-            var primeraOpcionDefecto = opcionesUsuarioAGDispositivos?.FirstOrDefault();
-
-            var idDispositivoPorDefecto = (int?)primeraOpcionDefecto?.IdAGDispositivo;
-
-            return idDispositivoPorDefecto;
+            return OpcionesUsuario?.OpcionesUsuarioAGDispositivo?.FirstOrDefault()?.IdAGDispositivo;
         }
     }
     protected override string PuestoParamName => "ES_PUESTO4";

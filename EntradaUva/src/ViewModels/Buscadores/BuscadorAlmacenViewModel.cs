@@ -21,7 +21,6 @@ namespace EntradaUva.ViewModels.Buscadores
 
         protected override List<Almacen> FindAllItems(string textoBuscado)
         {
-            var info = CultureInfo.InvariantCulture.CompareInfo;
             return Items.FindAll(o =>
             ContainsCodigo(o) || ContainsDescripcion(o));
         }

@@ -21,7 +21,6 @@ namespace EntradaUva.ViewModels.Buscadores
 
         protected override List<Conductor> FindAllItems(string textoBuscado)
         {
-            var info = CultureInfo.InvariantCulture.CompareInfo;
             return Items.FindAll(o =>
             ContainsNombre(o) || ContainsCif(o));
         }

@@ -174,9 +174,8 @@ namespace EntradaUva.ViewModels.Buscadores
         {
             // Only an int is read as a series id; any other navigation data leaves SerieTurnoUva
             // unchanged.
-            if (navigationData is int)
+            if (navigationData is int idSerieTurnoUva)
             {
-                int idSerieTurnoUva = ((int)navigationData);
                 this.SerieTurnoUva = await this.SqliteService.GetItemWithChildrenAsync<SerieTurnoUva>(idSerieTurnoUva, false);
 
             }

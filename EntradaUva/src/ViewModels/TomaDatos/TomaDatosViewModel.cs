@@ -774,9 +774,7 @@ namespace EntradaUva.ViewModels.TomaDatos
         {
             if (Entity.Producto?.IdTipoImpuesto > 0)
             {
-                NotaCompra entity = Entity;
-                entity.TipoImpuesto = await SqliteService.GetItemWithChildrenAsync<TipoImpuesto>(Entity.Producto.IdTipoImpuesto.Value, false);
-                entity = null;
+                Entity.TipoImpuesto = await SqliteService.GetItemWithChildrenAsync<TipoImpuesto>(Entity.Producto.IdTipoImpuesto.Value, false);
             }
             else
             {
@@ -894,16 +892,13 @@ namespace EntradaUva.ViewModels.TomaDatos
         {
             try
             {
-                AGDispositivo dispositivo;
                 if (_opciones.IdBasculaBrutoDefecto.GetValueOrDefault() != 0)
                 {
-                    dispositivo = await SqliteService.GetItemWithChildrenAsync<AGDispositivo>(_opciones.IdBasculaBrutoDefecto.Value, onlyFirstLevel: false);
-                    BasculaBruto = dispositivo;
+                    BasculaBruto = await SqliteService.GetItemWithChildrenAsync<AGDispositivo>(_opciones.IdBasculaBrutoDefecto.Value, onlyFirstLevel: false);
                 }
                 if (_opciones.IdBasculaTaraDefecto.GetValueOrDefault() != 0)
                 {
-                    dispositivo = await SqliteService.GetItemWithChildrenAsync<AGDispositivo>(_opciones.IdBasculaTaraDefecto.Value, onlyFirstLevel: false);
-                    BasculaTara = dispositivo;
+                    BasculaTara = await SqliteService.GetItemWithChildrenAsync<AGDispositivo>(_opciones.IdBasculaTaraDefecto.Value, onlyFirstLevel: false);
                 }
             }
             catch (Exception ex)

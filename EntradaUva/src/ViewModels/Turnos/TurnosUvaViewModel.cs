@@ -104,9 +104,9 @@ namespace EntradaUva.ViewModels.Turnos
         /// </summary>
         private async Task LoadParameter(object parameter)
         {
-            if (parameter is int)
+            if (parameter is int idSerie)
             {
-                SelectedSerie = await _sqliteService.GetItemWithChildrenAsync<SerieTurnoUva>((int)parameter, false);
+                SelectedSerie = await _sqliteService.GetItemWithChildrenAsync<SerieTurnoUva>(idSerie, false);
             }
         }
 
@@ -207,7 +207,7 @@ namespace EntradaUva.ViewModels.Turnos
             var param = Parameter as CustomParam;
 
             if (param != null && param.ParamName == "ES_PUESTO1" &&
-                param.Params is bool && (bool)param.Params)
+                param.Params is true)
                 return true;
             else
                 return false;
@@ -221,7 +221,7 @@ namespace EntradaUva.ViewModels.Turnos
         {
             if (Mensaje != null)
             {
-                MessagingCenter.Send<IViewModelBase, IEntidadDominioBaseConId>(this, Mensaje.ToString(), (IEntidadDominioBaseConId)Entity);
+                MessagingCenter.Send<IViewModelBase, IEntidadDominioBaseConId>(this, Mensaje.ToString(), Entity);
             }
         }
 
