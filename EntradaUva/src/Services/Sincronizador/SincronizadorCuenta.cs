@@ -96,7 +96,7 @@ namespace EntradaUva.Services.Sincronizador
             var cuentasEliminadas = new List<Cuenta>();
             var cuentasIdEliminadas = new List<int>();
             // An entry with TipoCambio null counts as an update, not a deletion.
-            cuentasEliminadas = itemsResponse.Where(item => item.TipoCambio.HasValue && item.TipoCambio.Value == 1).ToList();
+            cuentasEliminadas = itemsResponse.Where(item => item.TipoCambio.HasValue && item.TipoCambio.Value == (short)TipoCambio.Borrar).ToList();
             if (cuentasEliminadas != null && cuentasEliminadas.Any())
             {
                 foreach (var cuentaEliminada in cuentasEliminadas)

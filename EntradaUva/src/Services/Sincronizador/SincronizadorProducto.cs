@@ -86,7 +86,7 @@ namespace EntradaUva.Services.Sincronizador
             var productoServicioIdEliminadas = new List<int>();
             if (itemsResponse != null && itemsResponse.Any())
             {
-                IEnumerable<ProductoServicio> productoServicioBorrados = itemsResponse.Where(o => o.TipoCambio == 1);
+                IEnumerable<ProductoServicio> productoServicioBorrados = itemsResponse.Where(o => o.TipoCambio == (short)TipoCambio.Borrar);
                 foreach (var productoServicioBorrado in productoServicioBorrados)
                 {
                     var producto = (await SqliteService.GetItemsAsync<ProductoServicio>(w => w.IdNubbix == productoServicioBorrado.Id)).FirstOrDefault();
@@ -117,7 +117,7 @@ namespace EntradaUva.Services.Sincronizador
                 // Deletion entries are dropped whatever their outcome, leaving only the changes to
                 // create or update; a failed deletion is not reported and stays pending on the
                 // service.
-                itemsResponse = itemsResponse.Where(w => !productoServicioIdEliminadas.Contains(w.Id) && w.TipoCambio != 1).ToList();
+                itemsResponse = itemsResponse.Where(w => !productoServicioIdEliminadas.Contains(w.Id) && w.TipoCambio != (short)TipoCambio.Borrar).ToList();
             }
 
             List<int> productoServicioIdActualizadas = new List<int>();

@@ -96,9 +96,9 @@ namespace EntradaUva.ViewModels.AGDispositivos
             }
         }
         /// <summary>
-        /// True only when the selected type has Id 2; false when nothing is selected.
+        /// True only when the selected type is the analyser; false when nothing is selected.
         /// </summary>
-        public bool IsTipoAnalitica => SelectedTipoAGDispositivo?.Id == 2;
+        public bool IsTipoAnalitica => SelectedTipoAGDispositivo?.Id == (int)TipoAGDispositivoEnum.Analizador;
         
         #endregion
 

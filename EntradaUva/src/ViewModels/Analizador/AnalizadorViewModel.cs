@@ -27,7 +27,7 @@ public class AnalizadorViewModel : PuestoViewModelBase
     protected override string NombreDialogoPermisos => String.Empty;
 
     protected override int? IdGrupoPermisoNubbix => GlobalValues.IdGrupoPermisos;
-    public override short TipoAGDispositivo => 2;
+    public override short TipoAGDispositivo => (short)TipoAGDispositivoEnum.Analizador;
     public override int? IdDispositivoPorDefecto 
     {
         get

@@ -1,5 +1,6 @@
 using Rendara.XamarinViewModelsExtendido;
 using EntradaUva.Models;
+using EntradaUva.Models.Enumerados;
 using EntradaUva.Resources;
 using EntradaUva.ViewModels.Cuentas;
 using System;
@@ -27,7 +28,7 @@ namespace EntradaUva.ViewModels.Buscadores
 
             // The filter must be set before the base load runs, since the base reads it when
             // fetching the items.
-            FilterLoadItems = o => o.Estado == 0;
+            FilterLoadItems = o => o.Estado == (int)EstadosCuenta.Activo;
             await base.InitLineasAsync();
         }
 

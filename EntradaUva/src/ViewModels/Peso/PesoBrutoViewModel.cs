@@ -179,7 +179,7 @@ namespace EntradaUva.ViewModels.Peso
         /// <summary>
         /// Selects scale devices of type 1 for this station.
         /// </summary>
-        public override short TipoAGDispositivo => 1;
+        public override short TipoAGDispositivo => (short)TipoAGDispositivoEnum.Bascula;
         public override int? IdDispositivoPorDefecto => OpcionesUsuario?.IdBasculaBrutoDefecto;
         protected override string PuestoParamName => "ES_PUESTO3";
         protected override TipoPuestoEnum TipoPuesto => TipoPuestoEnum.Peso;

@@ -32,7 +32,7 @@ namespace EntradaUva.ViewModels.Peso
         /// <summary>
         /// Device type 1 selects scales when the base class looks up the AGDispositivo.
         /// </summary>
-        public override short TipoAGDispositivo => 1; // Tipo 1 son de básculas
+        public override short TipoAGDispositivo => (short)TipoAGDispositivoEnum.Bascula;
 
         // Datos para recuperar el dispositivo AgDispositivo
         public override int? IdDispositivoPorDefecto => OpcionesUsuario?.IdBasculaTaraDefecto;
