@@ -47,7 +47,7 @@ namespace EntradaUva.Services.Sincronizador
                 else
                 {
 
-                    // This loads the user options into a field, but nothing shown here reads that
+                    // This loads the user options into a field, but nothing in this class reads that
                     // field.
                     var opcionesUsuario = await base.SqliteService.GetItemsAsync<OpcionesUsuario>();
                     opciones = opcionesUsuario != null ? opcionesUsuario.FirstOrDefault() : null;

@@ -137,7 +137,7 @@ namespace EntradaUva.ViewModels.AGDispositivos
         {
             if (_tiposAGDispositivo != null)
             {
-                // The initialised collection is never reset to null in the shown code, so this
+                // The initialised collection is never reset to null in this class, so this
                 // branch always runs and the base message is not reached; listeners receive the
                 // message name with a null entity instead of the saved device.
                 MessagingCenter.Send<IViewModelBase, IEntidadDominioBaseConId>(this, mensaje, null);
