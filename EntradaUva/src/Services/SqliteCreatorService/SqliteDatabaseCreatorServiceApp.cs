@@ -1,7 +1,6 @@
 using Rendara.XamarinSqlite;
 using Rendara.XamarinSqliteBase;
 using EntradaUva.Models;
-using System;
 using System.Threading.Tasks;
 
 namespace EntradaUva.Services.SqliteCreatorService
