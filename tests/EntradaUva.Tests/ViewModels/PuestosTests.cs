@@ -15,6 +15,7 @@ using EntradaUva.ViewModels.Descargas;
 using EntradaUva.ViewModels.Peso;
 using EntradaUva.ViewModels.SeriesTurno;
 using EntradaUva.Views.Analizador;
+using EntradaUva.Views.Control;
 using EntradaUva.Views.Descargas;
 using EntradaUva.Views.Peso;
 using Rendara.ControlsNuGet.Controls;
@@ -194,6 +195,10 @@ namespace EntradaUva.Tests.ViewModels
             var pagina = await AbrirPuesto<PesoBrutoViewModel>(typeof(PesoBrutoView), turno);
             var puesto = (PesoBrutoViewModel)pagina.BindingContext;
             var entrada = Descendientes(pagina).OfType<PesoControl>().Single().FindByName<DoneEntrySelectable>("_pesoEntry");
+            // La nota se muestra con su hora, que el enlace de Fecha pasa a la hora del control.
+            var hora = Descendientes(Descendientes(pagina).OfType<ControlNotaCompra>().Single()).OfType<TimePicker>().Single();
+            var fecha = puesto.NotaCompra.Fecha;
+            Assert.Equal(new TimeSpan(fecha.Hour, fecha.Minute, fecha.Second), hora.Time);
 
             entrada.Text = "16250";
             puesto.SaveCommand.Execute(null);

@@ -42,13 +42,17 @@ namespace EntradaUva.Views.Control
 
         /// <summary>
         /// The default is DateTime.MinValue, so an unset note shows that date and a time of 00:00.
+        /// Hora keeps only hours, minutes and seconds, so 14:05:09.750 becomes 14:05:09; it is
+        /// refreshed on every change of the value, through the CLR setter or a binding.
         /// </summary>
         public static readonly BindableProperty FechaProperty = BindableProperty.Create(
            "Fecha",
            typeof(DateTime),
            typeof(ControlNotaCompra),
            default(DateTime),
-           defaultBindingMode: BindingMode.TwoWay
+           defaultBindingMode: BindingMode.TwoWay,
+           propertyChanged: (bindable, oldValue, newValue) =>
+               ((ControlNotaCompra)bindable).Hora = new TimeSpan(((DateTime)newValue).Hour, ((DateTime)newValue).Minute, ((DateTime)newValue).Second)
            );
 
         public Models.Cuenta Cuenta
@@ -75,10 +79,6 @@ namespace EntradaUva.Views.Control
             set
             {
                 SetValue(FechaProperty, value);
-                // Hora keeps only hours, minutes and seconds, so 14:05:09.750 becomes 14:05:09. It
-                // is refreshed only when this CLR setter runs, not when FechaProperty is written
-                // directly through SetValue.
-                Hora = new TimeSpan(value.Hour,value.Minute,value.Second);
             }
             get { return (DateTime)GetValue(FechaProperty); }
         }
