@@ -40,15 +40,21 @@ namespace EntradaUva.Tests.ViewModels
         {
             await PantallasPruebas.Preparar();
             await BaseDatosPruebas.SqliteService.DeleteAllAsync<Credenciales>(false);
-            var guardadas = ServidorPruebas.Operador;
-            guardadas.Token = "token-guardado";
-            guardadas.RecordarPassword = true;
-            await BaseDatosPruebas.SqliteService.SaveItemAsync(guardadas);
+            var conConexion = PantallasPruebas.Visible<LoginViewModel>();
+            conConexion.Credenciales = ServidorPruebas.Operador;
+            conConexion.Credenciales.RecordarPassword = true;
+            conConexion.Entrar.Execute(null);
+            await PantallasPruebas.Esperar(() => Application.Current.MainPage.BindingContext is MainViewModel);
+            var guardadas = (await BaseDatosPruebas.SqliteService.GetItemsAsync<Credenciales>()).Single();
+            // La contrasena recordada no queda en la base de datos.
+            Assert.Equal(string.Empty, guardadas.Password);
 
             await PantallasPruebas.SinServidor(async () =>
             {
+                GlobalValues.Token = null;
                 await PantallasPruebas.Navegacion.NavigateToStart();
                 var login = PantallasPruebas.Visible<LoginViewModel>();
+                await PantallasPruebas.Esperar(() => login.Credenciales?.Password == "uva2024");
                 login.Credenciales.Password = "otra";
                 login.Entrar.Execute(null);
                 await PantallasPruebas.Esperar(() => PantallasPruebas.Avisos.Contains(PantallasPruebas.Texto("ModoSinConexionErrorCredenciales")));
@@ -58,7 +64,7 @@ namespace EntradaUva.Tests.ViewModels
                 login.Entrar.Execute(null);
                 await PantallasPruebas.Esperar(() => Application.Current.MainPage.BindingContext is MainViewModel);
                 Assert.Contains(PantallasPruebas.Texto("MensajeLoginModoOff"), PantallasPruebas.Avisos);
-                Assert.Equal("token-guardado", GlobalValues.Token);
+                Assert.Equal(guardadas.Token, GlobalValues.Token);
             });
         }
     }

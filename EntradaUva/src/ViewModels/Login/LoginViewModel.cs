@@ -11,6 +11,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Xamarin.Essentials;
 using Rendara.XamarinEncrypting;
 using System.Collections.Generic;
 using Rendara.XamarinLogBase;
@@ -360,6 +361,11 @@ namespace EntradaUva.ViewModels.Login
                 List<Credenciales> list = await _sqliteService.GetItemsAsync<Credenciales>();
 
                 credenciales = list.FirstOrDefault();
+                if (credenciales?.RecordarPassword == true)
+                {
+                    // A database written before the secure storage still holds the password itself.
+                    credenciales.Password = await SecureStorage.GetAsync(nameof(Credenciales.Password)) ?? credenciales.Password;
+                }
             }
             catch (Exception ex)
             {
@@ -395,10 +401,16 @@ namespace EntradaUva.ViewModels.Login
             string password = Credenciales.Password;
             try
             {
-                if (!Credenciales.RecordarPassword)
+                // A remembered password is kept in the platform's secure storage, never in the database.
+                if (Credenciales.RecordarPassword)
                 {
-                    Credenciales.Password = string.Empty;
+                    await SecureStorage.SetAsync(nameof(Credenciales.Password), password);
                 }
+                else
+                {
+                    SecureStorage.Remove(nameof(Credenciales.Password));
+                }
+                Credenciales.Password = string.Empty;
 
                 GlobalValues.EntornoSuscripcion = (EntornosEnum)Credenciales.IdEntorno;
                 GlobalValues.Suscripcion = Credenciales.Suscripcion;
