@@ -26,10 +26,16 @@ namespace Xamarin.Essentials
                 throw new ArgumentNullException(nameof(value));
             }
             Directory.CreateDirectory(Carpeta, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
-            var ruta = Path.Combine(Carpeta, key);
-            File.WriteAllText(ruta, string.Empty);
-            File.SetUnixFileMode(ruta, UnixFileMode.UserRead | UnixFileMode.UserWrite);
-            File.WriteAllText(ruta, value);
+            var opciones = new FileStreamOptions
+            {
+                Mode = FileMode.Create,
+                Access = FileAccess.Write,
+                UnixCreateMode = UnixFileMode.UserRead | UnixFileMode.UserWrite
+            };
+            using (var escritor = new StreamWriter(Path.Combine(Carpeta, key), opciones))
+            {
+                escritor.Write(value);
+            }
             return Task.CompletedTask;
         }
 
